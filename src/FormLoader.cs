@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 
+using ChargeMaster3.Language_str;
 using UsbLibrary;
 
 namespace ChargeMaster3
@@ -132,7 +133,7 @@ namespace ChargeMaster3
             int cmd;
             // During an update the reply's command byte is at index 1. Outside it, replies use the
             // framed layout of CMD_57 and CMD_60, where the command sits at index 3.
-            if (ChargeData.update_flag)
+            if (Firmware_Info.updataFlag)
             {
                 cmd =inPacket[1];
             }
@@ -166,7 +167,7 @@ namespace ChargeMaster3
                         else
                         {
                             result_01 = false;
-                            ChargeData.update_flag = false;
+                            Firmware_Info.updataFlag = false;
                             timer2.Enabled = false;
                             MessageBox.Show("Error" + cmd, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             break;
@@ -209,7 +210,7 @@ namespace ChargeMaster3
                     else
                     {
                         result_02 = false;
-                        ChargeData.update_flag = false;
+                        Firmware_Info.updataFlag = false;
                         timer2.Enabled = false;
                         MessageBox.Show("Error" + cmd, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
@@ -220,7 +221,7 @@ namespace ChargeMaster3
                     if (inPacket[2] == 0x01)
                     {
                         result_04 = true;
-                        ChargeData.update_flag = false;
+                        Firmware_Info.updataFlag = false;
                         timer2.Enabled = false;
                         Send_USB_CMD(0x05);
                         MessageBox.Show(Language_String.updata_successed_str);
@@ -230,7 +231,7 @@ namespace ChargeMaster3
                     else
                     {
                         result_04 = false;
-                        ChargeData.update_flag = false;
+                        Firmware_Info.updataFlag = false;
                         timer2.Enabled = false;
                         MessageBox.Show("Error" + cmd, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         this.Close();
@@ -368,7 +369,7 @@ namespace ChargeMaster3
 
         void Updata()
         {
-            ChargeData.update_flag = true;
+            Firmware_Info.updataFlag = true;
             Send_USB_CMD(0x01);
             timer2.Enabled = true;
         }
@@ -515,7 +516,7 @@ namespace ChargeMaster3
             }
             else
             {
-                ChargeData.update_flag = false;
+                Firmware_Info.updataFlag = false;
                 MessageBox.Show(Language_String.updata_notConn_str + cmd);
             }
         }
@@ -643,7 +644,7 @@ namespace ChargeMaster3
             if (tick > 80)
             {
                 timer2.Enabled = false;
-                ChargeData.update_flag = false;
+                Firmware_Info.updataFlag = false;
                 MessageBox.Show(Language_String.updata_notConn_str);
                 this.Close();
                 return;

@@ -592,7 +592,7 @@ namespace ChargeMaster3
 
             for (int i = 0; i < Firmware_Info.BinBuffer.Length; i++)
             {
-                Firmware_Info.FW_checksum += (long)(int)Firmware_Info.BinBuffer[i];
+                Firmware_Info.FW_checksum += (int)Firmware_Info.BinBuffer[i];
             }
 
 

@@ -1,7 +1,7 @@
 namespace ChargeMaster3
 {
     //Class Definitions
-    public class Root
+    public class FirmwareRoot
     {
         /// <summary>
         /// Property names match the JSON keys verbatim, so renaming breaks Newtonsoft
@@ -16,6 +16,10 @@ namespace ChargeMaster3
         public string force { get; set; }
         public string checksum { get; set; }
         public string download_url { get; set; }
+        /// <summary>
+        /// Release time in seconds since 1970 (UTC).
+        /// </summary>
+        public long timestamp { get; set; }
     }
 
 }

@@ -1,0 +1,12 @@
+namespace ChargeMaster3
+{
+    //OEM品牌
+    public enum OEM_Item
+    {
+        WELMERA,
+        Valdania_JP,
+        Valdania_US,
+        Selvavo,
+        OL
+    }
+}
