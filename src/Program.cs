@@ -41,6 +41,13 @@ namespace ChargeMaster3
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
                 MainWindow m = new MainWindow();
+                // The start-up reminder reads the language the main window has set; its × ends the program.
+                StartForm start = new StartForm();
+                start.ShowDialog();
+                if (!start.isok)
+                {
+                    return;
+                }
                 Application.Run(m);
             }
 

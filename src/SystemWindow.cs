@@ -886,7 +886,7 @@ namespace ChargeMaster3
             ChargeData.WriteSetingValue = true;
         }
 
-        private async void button1_Click(object sender, EventArgs e)
+        public async void button1_Click(object sender, EventArgs e)
         {
             if (!Machine_info.is_Allowed_Devices) return;
             Firmware_Info.update_Repair = true;
