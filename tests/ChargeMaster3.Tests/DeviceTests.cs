@@ -1,0 +1,40 @@
+using System.Windows.Forms;
+using ChargeMaster3.Language_str;
+using Xunit;
+
+namespace ChargeMaster3.Tests
+{
+    public class DeviceTests
+    {
+        [Fact]
+        public void A_connected_V1000_is_recognised_and_unplugging_resets_it()
+        {
+            using (FakeCharger charger = new FakeCharger())
+            {
+                MainWindow main = Ui.Start(charger);
+                try
+                {
+                    Ui.Pump(() => ChargeData.sendCmdStatus == 2 && Machine_info.core_type == "100182");
+                    Label status = (Label)Ui.Get(main, "label_usbstate");
+                    Ui.Pump(() => status.Text == "V1000:" + Language_String.device_connect);
+                    Assert.True(main.product_pic.Visible);
+                    Assert.Equal(2, main.chgForm.TabControl1.TabPages.Count);
+                    Assert.True(main.battForm.Enabled);
+                    Assert.Equal("3.10", main.sysForm.label_charge_ver.Text);
+                    Assert.Equal("PID:" + Machine_info.machine_id, main.sysForm.label_PID.Text);
+                    // the SN is the hex of the report's bytes 6..20 and their two's complement sum
+                    Assert.Equal("313030313832000100000003" + "0a0000c6", Machine_info.machine_id);
+
+                    charger.Dispose();
+                    Ui.Pump(() => main.sysForm.label_PID.Text == "PID:");
+                    Assert.False(ChargeData.DeviceFounded);
+                    Assert.Equal(Language_String.dev_not_connect, status.Text);
+                }
+                finally
+                {
+                    Ui.Close(main);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,291 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ChargeMaster3.Tests
+{
+    /// <summary>
+    /// Runs the program's main window as Program.Main does, on a thread of its own with Application.Run,
+    /// and lets a test act on it and wait for it.
+    /// </summary>
+    static class Ui
+    {
+        /// <summary>Texts of the message boxes the program showed; each is closed at once.</summary>
+        public static readonly ConcurrentQueue<string> Messages = new ConcurrentQueue<string>();
+        private static Thread thread;
+
+        public static void Pump(Func<bool> done, int ms = 8000)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < ms)
+            {
+                Thread.Sleep(10);
+            }
+            Assert.True(done(), "timed out");
+        }
+
+        public static void Wait(int ms)
+        {
+            Thread.Sleep(ms);
+        }
+
+        /// <summary>Runs an action on the window's thread, as a user's click would.</summary>
+        public static void On(Control control, Action action)
+        {
+            control.Invoke(action);
+        }
+
+        public static object Get(object target, string name)
+        {
+            Type type = target as Type ?? target.GetType();
+            const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+            FieldInfo field = type.GetField(name, all);
+            return field != null ? field.GetValue(target is Type ? null : target) : type.GetProperty(name, all).GetValue(target is Type ? null : target);
+        }
+
+        public static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        /// <summary>Calls a method of a window on its thread.</summary>
+        public static object Click(Control target, string name, params object[] args)
+        {
+            object result = null;
+            On(target, () => result = Call(target, name, args));
+            return result;
+        }
+
+        /// <summary>A main window as Program.Main makes it, running, with no device unless one is given.</summary>
+        public static MainWindow Start(FakeCharger charger = null)
+        {
+            Environment.SetEnvironmentVariable("CHARGER_HID", charger == null ? "" : "127.0.0.1:" + charger.Port);
+            WebStub.Ensure();
+            while (Messages.TryDequeue(out _)) { }
+            MainWindow main = null;
+            thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        if (form.GetType().Name == "MessageBoxForm")
+                        {
+                            Messages.Enqueue((string)Get(form, "msgbox_text"));
+                            form.Close();
+                        }
+                    }
+                };
+                closer.Start();
+                main = new MainWindow();
+                Application.Run(main);
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            Pump(() => main != null && main.IsHandleCreated && main.Visible);
+            Wait(300);
+            return main;
+        }
+
+        public static void Close(MainWindow main)
+        {
+            if (!main.IsDisposed)
+            {
+                try { On(main, main.Close); } catch (Exception) { }
+            }
+            thread.Join(5000);
+            ChargeData.DeviceFounded = false;
+            ChargeData.charge_name = "";
+            ChargeData.sendCmdStatus = 0;
+            for (int i = 0; i < 4; i++)
+            {
+                ChargeData.bcharge[i] = false;
+            }
+            ChargeData.StartCharge = ChargeData.StopCharge = ChargeData.WriteSetingValue = false;
+            Firmware_Info.updataFlag = false;
+            Machine_info.core_type = null;
+            Machine_info.is_Allowed_Devices = false;
+        }
+    }
+
+    static class Sequences
+    {
+        public static IEnumerable<T> Cast<T>(this System.Collections.IEnumerable items)
+        {
+            foreach (object item in items) yield return (T)item;
+        }
+
+        public static T[] ToArray<T>(this IEnumerable<T> items) => new List<T>(items).ToArray();
+    }
+
+    /// <summary>The charger's end of stubs/UsbLibrary: answers the program's reports as the device would.</summary>
+    sealed class FakeCharger : IDisposable
+    {
+        private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        private NetworkStream stream;
+        private TcpClient client;
+        public readonly BlockingCollection<byte[]> Received = new BlockingCollection<byte[]>();
+        /// <summary>Answers a report from the program; null sends nothing.</summary>
+        public Func<byte[], byte[]> Answer;
+        public string CoreType = "100182";
+        public byte Major = 3, Minor = 10;
+
+        public FakeCharger()
+        {
+            Answer = Standard;
+            listener.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
+        }
+
+        public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
+
+        private void Serve()
+        {
+            try
+            {
+                client = listener.AcceptTcpClient();
+                stream = client.GetStream();
+                stream.Write(new byte[] { 0, 0, 0, 1 }, 0, 4);
+                byte[] report = new byte[65];
+                while (true)
+                {
+                    int read = 0;
+                    while (read < 65)
+                    {
+                        int n = stream.Read(report, read, 65 - read);
+                        if (n <= 0) return;
+                        read += n;
+                    }
+                    byte[] copy = (byte[])report.Clone();
+                    Received.Add(copy);
+                    byte[] answer = Answer(copy);
+                    if (answer != null) Send(answer);
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        public void Send(byte[] data)
+        {
+            byte[] report = new byte[65];
+            Array.Copy(data, report, Math.Min(65, data.Length));
+            lock (this) stream.Write(report, 0, 65);
+        }
+
+        /// <summary>A framed device report: [1]=0x0F, [3]=command, [4]=slot bits, payload from [5].</summary>
+        public static byte[] Frame(byte cmd, byte slots, params byte[] payload)
+        {
+            byte[] r = new byte[65];
+            r[1] = 0x0F;
+            r[2] = (byte)(payload.Length + 3);
+            r[3] = cmd;
+            r[4] = slots;
+            Array.Copy(payload, 0, r, 5, payload.Length);
+            return r;
+        }
+
+        public byte[] MachineId()
+        {
+            byte[] p = new byte[17];
+            Encoding.ASCII.GetBytes(CoreType, 0, 6, p, 1);
+            p[8] = 1; p[12] = Major; p[13] = Minor;
+            return Frame(87, 1, p);
+        }
+
+        public byte[] Standard(byte[] r)
+        {
+            if (r[1] != 0x0F) return null;
+            byte slots = r[4];
+            switch (r[3])
+            {
+                case 87: return MachineId();
+                case 90: return Frame(90, slots, 10, 1, 0, 240, 1, 0x2E, 0xE0, 1, 1, 0x2A, 0xF8, 0, 0, 50, 0x30, 0x39);
+                case 95: return Frame(95, slots, 0);
+                default: return Frame(r[3], slots);
+            }
+        }
+
+        /// <summary>The next report the program sends with this command (framed ones at [3]).</summary>
+        public byte[] Next(Func<byte[], bool> which, int ms = 8000)
+        {
+            byte[] found = null;
+            Ui.Pump(() =>
+            {
+                byte[] r;
+                while (found == null && Received.TryTake(out r)) if (which(r)) found = r;
+                return found != null;
+            }, ms);
+            return found;
+        }
+
+        public byte[] NextCommand(byte cmd, int ms = 8000) => Next(r => r[1] == 0x0F && r[3] == cmd, ms);
+
+        public void Dispose()
+        {
+            client?.Close();
+            listener.Stop();
+        }
+    }
+
+    /// <summary>
+    /// The maker's web services for a test: an HTTP proxy on 127.0.0.1 that the program reaches through
+    /// http_proxy. Answers come from Routes (by the start of the URL); anything else gets "[]".
+    /// </summary>
+    static class WebStub
+    {
+        public static readonly ConcurrentDictionary<string, byte[]> Routes = new ConcurrentDictionary<string, byte[]>();
+        public static readonly ConcurrentQueue<string> Asked = new ConcurrentQueue<string>();
+        private static TcpListener listener;
+
+        public static void Ensure()
+        {
+            if (listener != null) return;
+            listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    TcpClient c = listener.AcceptTcpClient();
+                    new Thread(() => Handle(c)) { IsBackground = true }.Start();
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        private static void Handle(TcpClient c)
+        {
+            using (c)
+            {
+                NetworkStream s = c.GetStream();
+                StreamReader reader = new StreamReader(s, Encoding.ASCII);
+                string line = reader.ReadLine();
+                while (!string.IsNullOrEmpty(reader.ReadLine())) { }
+                string url = line.Split(' ')[1];
+                Asked.Enqueue(url);
+                byte[] body = Encoding.UTF8.GetBytes("[]");
+                int status = line.StartsWith("CONNECT") ? 502 : 200;
+                foreach (var route in Routes)
+                {
+                    if (url.StartsWith(route.Key)) body = route.Value;
+                }
+                byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + " OK\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
+                s.Write(head, 0, head.Length);
+                if (status == 200) s.Write(body, 0, body.Length);
+            }
+        }
+    }
+}
