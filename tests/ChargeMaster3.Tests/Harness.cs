@@ -205,16 +205,36 @@ namespace ChargeMaster3.Tests
             return Frame(87, 1, p);
         }
 
+        /// <summary>The payload answered to the live data request (85), from [5].</summary>
+        public byte[] Live = new byte[1];
+        /// <summary>Whether the loader answers the firmware transfer (1, 2 and 4).</summary>
+        public bool Loader = true;
+
         public byte[] Standard(byte[] r)
         {
-            if (r[1] != 0x0F) return null;
+            if (r[1] != 0x0F) return Loader ? Transfer(r) : null;
             byte slots = r[4];
             switch (r[3])
             {
                 case 87: return MachineId();
                 case 90: return Frame(90, slots, 10, 1, 0, 240, 1, 0x2E, 0xE0, 1, 1, 0x2A, 0xF8, 0, 0, 50, 0x30, 0x39);
                 case 95: return Frame(95, slots, 0);
+                case 85: return Frame(85, slots, Live);
+                case 96: return null;
                 default: return Frame(r[3], slots);
+            }
+        }
+
+        /// <summary>The loader's answers: the header echoed, each block acknowledged, the end reported good.</summary>
+        private static byte[] Transfer(byte[] r)
+        {
+            byte[] a = new byte[65];
+            switch (r[1])
+            {
+                case 1: Array.Copy(r, a, 9); return a;
+                case 2: Array.Copy(r, a, 6); a[8] = 1; return a;
+                case 4: a[1] = 4; a[2] = 1; return a;
+                default: return null;
             }
         }
 

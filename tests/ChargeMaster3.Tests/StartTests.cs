@@ -14,8 +14,8 @@ namespace ChargeMaster3.Tests
             try
             {
                 AntdUI.PageHeader header = (AntdUI.PageHeader)Ui.Get(main, "pageHeader1");
+                Ui.Pump(() => header.SubText == "V1.21");
                 Assert.Equal("Valdania Charge Master", header.Text);
-                Assert.Equal("V1.21", header.SubText);
                 Assert.Equal(Language_Set.Language.Japanese, Language_Set.CurrentSelectedLanguage);
                 Assert.Equal(Language_String.dev_not_connect, ((Label)Ui.Get(main, "label_usbstate")).Text);
                 Panel panel = (Panel)Ui.Get(main, "panel_Main");
