@@ -50,3 +50,43 @@ namespace ChargeMaster3.Tests
         }
     }
 }
+
+namespace ChargeMaster3.Tests
+{
+    public class LanguageJobTests
+    {
+        [Fact]
+        public void Choosing_English_switches_every_page_and_is_kept_for_the_next_start()
+        {
+            Properties.Settings.Default.DefaultLanguage = "0";
+            MainWindow main = Ui.Start();
+            try
+            {
+                Ui.Click(main, "label_SystemMain_MouseDown", null, null);
+                Ui.On(main, () => main.sysForm.comboBox_LanguageSelect.SelectedIndex = 0);
+                Assert.Equal(Language_Set.Language.English, Language_Set.CurrentSelectedLanguage);
+                Assert.Equal("Send To Device", main.sysForm.button_1SendTodevice.Text);
+                Assert.Equal("STOP", main.battForm.label_status.Text);
+                Assert.Equal("    PortA    ", main.chgForm.tabPageA.Text);
+                Assert.Equal("No Device Found!", ((Label)Ui.Get(main, "label_str_title")).Text);
+                Assert.Equal("en-US", Properties.Settings.Default.DefaultLanguage);
+            }
+            finally
+            {
+                Ui.Close(main);
+            }
+            Properties.Settings.Default.Reload();
+            Language_Set.Language_HJ_JP();
+            main = Ui.Start();
+            try
+            {
+                Assert.Equal(Language_Set.Language.English, Language_Set.CurrentSelectedLanguage);
+                Assert.Equal("Help", Language_String.help_capital);
+            }
+            finally
+            {
+                Ui.Close(main);
+            }
+        }
+    }
+}
