@@ -443,7 +443,7 @@ namespace ChargeMaster3
             string[] bytes = Enumerable.Range(0, low_ver_sn.Length / 2).Select(i => low_ver_sn.Substring(i * 2, 2)).ToArray();
             byte sum = 0;
             for (int i = 0; i < bytes.Length - 1; i++) { sum += Convert.ToByte(bytes[i], 16); }
-            int low_ver_60 = 0x100 - sum;
+            int low_ver_60 = (0x100 - sum) & 0xFF;
             low_ver_sn = low_ver_sn.Substring(0, 30) + low_ver_60.ToString("x2");
             return low_ver_sn;
         }
@@ -572,6 +572,10 @@ namespace ChargeMaster3
                     {
                         Firmware_Info.BinBuffer = this.ConvertToBin(streamReader.ReadToEnd());
                     }
+                }
+                if (!Firmware_Info.FileLoaded)
+                {
+                    return false;
                 }
             }
             else
