@@ -493,7 +493,9 @@ namespace ChargeMaster3
                 else
                 {
                     Firmware_Info.tick = 0;
-                    await Task.Run(new Action(this.RecDataParser));
+                    // RecDataParser sets the System page's progress and shows messages, so it runs on
+                    // the window's thread: under Mono, windows touched from a pool thread crash.
+                    this.RecDataParser();
                 }
             }
         }

@@ -153,7 +153,8 @@ namespace UsbLibrary
             {
                 if (window != null && window.IsHandleCreated && !window.IsDisposed)
                 {
-                    window.Invoke(action);
+                    // posted to the window's message queue, and waited for, as a window message is
+                    window.EndInvoke(window.BeginInvoke(action));
                 }
             }
             catch (ObjectDisposedException)

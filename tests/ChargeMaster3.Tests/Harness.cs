@@ -14,14 +14,15 @@ using Xunit;
 namespace ChargeMaster3.Tests
 {
     /// <summary>
-    /// Runs the program's main window as Program.Main does, on a thread of its own with Application.Run,
-    /// and lets a test act on it and wait for it.
+    /// Runs the program's windows on one thread of their own with a message loop, as the program runs
+    /// them, and lets a test act on them and wait for them.
     /// </summary>
     static class Ui
     {
         /// <summary>Texts of the message boxes the program showed; each is closed at once.</summary>
         public static readonly ConcurrentQueue<string> Messages = new ConcurrentQueue<string>();
-        private static Thread thread;
+        private static Control marshal;
+        private static SynchronizationContext uiContext;
 
         public static void Pump(Func<bool> done, int ms = 8000)
         {
@@ -38,10 +39,54 @@ namespace ChargeMaster3.Tests
             Thread.Sleep(ms);
         }
 
-        /// <summary>Runs an action on the window's thread, as a user's click would.</summary>
+        private static void EnsureThread()
+        {
+            if (marshal != null) return;
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Thread thread = new Thread(() =>
+            {
+                marshal = new Control();
+                IntPtr handle = marshal.Handle; // created here, so Invoke runs on this thread
+                uiContext = SynchronizationContext.Current ?? new WindowsFormsSynchronizationContext();
+                System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        if (form.GetType().Name == "MessageBoxForm")
+                        {
+                            Messages.Enqueue((string)Get(form, "msgbox_text"));
+                            form.BeginInvoke(new Action(form.Close)); // on the thread that shows it
+                        }
+                    }
+                };
+                closer.Start();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+        }
+
+        /// <summary>Runs an action on the windows' thread, as a user's click would (awaits come back there).</summary>
         public static void On(Control control, Action action)
         {
-            control.Invoke(action);
+            EnsureThread();
+            (control ?? marshal).Invoke(new Action(() =>
+            {
+                SynchronizationContext outer = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(uiContext);
+                try
+                {
+                    action();
+                }
+                finally
+                {
+                    SynchronizationContext.SetSynchronizationContext(outer);
+                }
+            }));
         }
 
         public static object Get(object target, string name)
@@ -65,35 +110,19 @@ namespace ChargeMaster3.Tests
             return result;
         }
 
-        /// <summary>A main window as Program.Main makes it, running, with no device unless one is given.</summary>
+        /// <summary>A main window as Program.Main makes and shows it, with no device unless one is given.</summary>
         public static MainWindow Start(FakeCharger charger = null)
         {
             Environment.SetEnvironmentVariable("CHARGER_HID", charger == null ? "" : "127.0.0.1:" + charger.Port);
             WebStub.Ensure();
             while (Messages.TryDequeue(out _)) { }
             MainWindow main = null;
-            thread = new Thread(() =>
+            On(null, () =>
             {
-                System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
-                closer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                    {
-                        if (form.GetType().Name == "MessageBoxForm")
-                        {
-                            Messages.Enqueue((string)Get(form, "msgbox_text"));
-                            form.Close();
-                        }
-                    }
-                };
-                closer.Start();
                 main = new MainWindow();
-                Application.Run(main);
+                main.Show();
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            Pump(() => main != null && main.IsHandleCreated && main.Visible);
+            Pump(() => main.IsHandleCreated && main.Visible);
             Wait(300);
             return main;
         }
@@ -102,9 +131,8 @@ namespace ChargeMaster3.Tests
         {
             if (!main.IsDisposed)
             {
-                try { On(main, main.Close); } catch (Exception) { }
+                main.BeginInvoke(new Action(main.Close)).AsyncWaitHandle.WaitOne(5000);
             }
-            thread.Join(5000);
             ChargeData.DeviceFounded = false;
             ChargeData.charge_name = "";
             ChargeData.sendCmdStatus = 0;
@@ -114,6 +142,11 @@ namespace ChargeMaster3.Tests
             }
             ChargeData.StartCharge = ChargeData.StopCharge = ChargeData.WriteSetingValue = false;
             Firmware_Info.updataFlag = false;
+            Firmware_Info.flag_01 = Firmware_Info.flag_04 = Firmware_Info.flag_05 = false;
+            Firmware_Info.flag_03 = true;
+            Firmware_Info.updata_index = Firmware_Info.send_add = Firmware_Info.firmware_updata_status = 0;
+            Firmware_Info.update_Repair = false;
+            ChargeData.isForceUpdate = false;
             Machine_info.core_type = null;
             Machine_info.is_Allowed_Devices = false;
         }
@@ -262,7 +295,7 @@ namespace ChargeMaster3.Tests
 
     /// <summary>
     /// The maker's web services for a test: an HTTP proxy on 127.0.0.1 that the program reaches through
-    /// http_proxy. Answers come from Routes (by the start of the URL); anything else gets "[]".
+    /// http_proxy. Answers come from Routes (the longest that starts the URL); anything else gets "[]".
     /// </summary>
     static class WebStub
     {
@@ -298,9 +331,14 @@ namespace ChargeMaster3.Tests
                 Asked.Enqueue(url);
                 byte[] body = Encoding.UTF8.GetBytes("[]");
                 int status = line.StartsWith("CONNECT") ? 502 : 200;
+                string longest = "";
                 foreach (var route in Routes)
                 {
-                    if (url.StartsWith(route.Key)) body = route.Value;
+                    if (url.StartsWith(route.Key) && route.Key.Length > longest.Length)
+                    {
+                        longest = route.Key;
+                        body = route.Value;
+                    }
                 }
                 byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + " OK\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
                 s.Write(head, 0, head.Length);

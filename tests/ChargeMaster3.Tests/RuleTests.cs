@@ -45,7 +45,8 @@ namespace ChargeMaster3.Tests
         [Fact]
         public void The_low_version_SN_asks_for_version_1_00_with_its_own_checksum()
         {
-            SystemWindow sys = new SystemWindow(null);
+            SystemWindow sys = null;
+            Ui.On(null, () => sys = new SystemWindow(null));
             Machine_info.machine_id = "3130303138320001000000030a0000c6";
             Assert.Equal("313030313832000100000001000000d2", sys.GetLowVerSN());
             // bytes whose sum is a multiple of 256 end in 00, as the device's own SN does
