@@ -28,6 +28,7 @@ namespace ChargeMaster3
         public System.Windows.Forms.Label label17;
         public System.Windows.Forms.ComboBox comboBox_Graph;
         private System.Windows.Forms.PictureBox pictureBox_start;
+        private System.Windows.Forms.Label label_start;
         public System.Windows.Forms.Label label_status;
         public System.Windows.Forms.Label label_;
         public System.Windows.Forms.Label label31;
@@ -92,6 +93,7 @@ namespace ChargeMaster3
             this.label17 = new System.Windows.Forms.Label();
             this.comboBox_Graph = new System.Windows.Forms.ComboBox();
             this.pictureBox_start = new System.Windows.Forms.PictureBox();
+            this.label_start = new System.Windows.Forms.Label();
             this.label_status = new System.Windows.Forms.Label();
             this.label_ = new System.Windows.Forms.Label();
             this.label31 = new System.Windows.Forms.Label();
@@ -294,19 +296,25 @@ namespace ChargeMaster3
             this.pictureBox_start.Click += new System.EventHandler(this.pictureBox_start_Click);
             this.pictureBox_start.Name = "pictureBox_start";
             // 
+            // label_start
+            // 
+            this.label_start.BackColor = System.Drawing.Color.Transparent;
+            this.label_start.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label_start.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Bold);
+            this.label_start.ForeColor = System.Drawing.Color.White;
+            this.label_start.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label_start.Click += new System.EventHandler(this.pictureBox_start_Click);
+            this.label_start.Name = "label_start";
+            // 
             // label_status
             // 
-            this.label_status.BackColor = System.Drawing.Color.Transparent;
-            this.label_status.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.label_status.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Bold);
-            this.label_status.ForeColor = System.Drawing.Color.White;
-            this.label_status.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label_status.Click += new System.EventHandler(this.pictureBox_start_Click);
+            this.label_status.Location = new System.Drawing.Point(160, 242);
+            this.label_status.Size = new System.Drawing.Size(150, 20);
             this.label_status.Name = "label_status";
             // 
             // label_
             // 
-            this.label_.Location = new System.Drawing.Point(160, 252);
+            this.label_.Location = new System.Drawing.Point(160, 264);
             this.label_.Size = new System.Drawing.Size(150, 20);
             this.label_.Text = "Complete";
             this.label_.Name = "label_";
@@ -525,7 +533,7 @@ namespace ChargeMaster3
             this.panel_Setting.Controls.Add(this.numericUpDown_Current);
             this.panel_Setting.Controls.Add(this.label15);
             this.panel_Setting.Controls.Add(this.numericUpDown_CutOff);
-            this.pictureBox_start.Controls.Add(this.label_status);
+            this.pictureBox_start.Controls.Add(this.label_start);
             // 
             // BatteryAnalyzer
             // 
@@ -537,6 +545,7 @@ namespace ChargeMaster3
             this.Controls.Add(this.label17);
             this.Controls.Add(this.comboBox_Graph);
             this.Controls.Add(this.pictureBox_start);
+            this.Controls.Add(this.label_status);
             this.Controls.Add(this.label_);
             this.Controls.Add(this.label31);
             this.Controls.Add(this.textBox_V);

@@ -20,7 +20,8 @@ namespace ChargeMaster3
             InitializeComponent();
             this.comboBox_BatteryType.Items.AddRange(Language_String.batt_type_str);
             this.comboBox_BatteryType.SelectedIndex = 0;
-            this.label_status.Text = Language_String.start_upper;
+            this.label_start.Text = Language_String.start_upper;
+            this.label_status.Text = Language_String.stop_upper;
         }
 
         private void BatteryAnalyzer_Load(object sender, EventArgs e)
@@ -71,7 +72,8 @@ namespace ChargeMaster3
                 ChargeData.bcharge[0] = false;
                 ChargeData.StopCharge = true;
                 this.SleepControl(false);
-                this.label_status.Text = Language_String.start_upper;
+                this.label_start.Text = Language_String.start_upper;
+                this.label_status.Text = Language_String.stop_upper;
                 this.label_.Text = Language_String.batt_Complete_str[0];
                 this.panel_Setting.Enabled = true;
             }
@@ -91,7 +93,8 @@ namespace ChargeMaster3
                 ChargeData.bcharge[0] = true;
                 ChargeData.StartCharge = true;
                 this.SleepControl(true);
-                this.label_status.Text = Language_String.stop_upper;
+                this.label_start.Text = Language_String.stop_upper;
+                this.label_status.Text = Language_String.start_upper;
                 this.label_.Text = Language_String.batt_Complete_str[1];
                 this.textBox_statusStr.ForeColor = Color.Black;
                 this.textBox_statusStr.Text = Language_String.batt_statusStr[1];

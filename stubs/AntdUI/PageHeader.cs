@@ -21,9 +21,10 @@ namespace AntdUI
         public PageHeader()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
-            buttonClose = NewButton("buttonClose", "✕", (s, e) => FindForm()?.Close());
-            buttonMaximize = NewButton("buttonMaximize", "☐", (s, e) => ToggleMaximized());
+            // docked right in reverse order: close at the far right, then maximize, then minimize
             buttonMinimize = NewButton("buttonMinimize", "—", (s, e) => { Form form = FindForm(); if (form != null) form.WindowState = FormWindowState.Minimized; });
+            buttonMaximize = NewButton("buttonMaximize", "☐", (s, e) => ToggleMaximized());
+            buttonClose = NewButton("buttonClose", "✕", (s, e) => FindForm()?.Close());
             UpdateButtons();
         }
 

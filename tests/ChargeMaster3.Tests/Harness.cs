@@ -5,6 +5,9 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Net.Security;
+using System.Security.Authentication;
+using System.Security.Cryptography.X509Certificates;
 using System.Reflection;
 using System.Text;
 using System.Threading;
@@ -295,7 +298,7 @@ namespace ChargeMaster3.Tests
 
     /// <summary>
     /// The maker's web services for a test: an HTTP proxy on 127.0.0.1 that the program reaches through
-    /// http_proxy. Answers come from Routes (the longest that starts the URL); anything else gets "[]".
+    /// http_proxy. Answers come from Routes (the longest that starts the URL); any other http URL gets "[]".
     /// </summary>
     static class WebStub
     {
@@ -306,6 +309,7 @@ namespace ChargeMaster3.Tests
         public static void Ensure()
         {
             if (listener != null) return;
+            Certificate();
             listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
@@ -319,18 +323,63 @@ namespace ChargeMaster3.Tests
             }) { IsBackground = true }.Start();
         }
 
+        private static X509Certificate2 certificate;
+
+        /// <summary>A certificate of the test's own for the https tunnels; the test process trusts it.</summary>
+        private static X509Certificate2 Certificate()
+        {
+            if (certificate == null)
+            {
+                string dir = Path.Combine(Path.GetTempPath(), "webstub-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dir);
+                OpenSsl(dir, "req -x509 -newkey rsa:2048 -nodes -keyout key.pem -out cert.pem -days 2 -subj /CN=appupdate.example");
+                OpenSsl(dir, "pkcs12 -export -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1 -in cert.pem -inkey key.pem -out cert.pfx -passout pass:test");
+                certificate = new X509Certificate2(Path.Combine(dir, "cert.pfx"), "test");
+                ServicePointManager.ServerCertificateValidationCallback = (sender, cert, chain, errors) => cert.Subject == "CN=appupdate.example";
+            }
+            return certificate;
+        }
+
+        private static void OpenSsl(string dir, string args)
+        {
+            Process openssl = Process.Start(new ProcessStartInfo("openssl", args) { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardError = true });
+            openssl.StandardError.ReadToEnd();
+            openssl.WaitForExit();
+        }
+
+        private static string ReadLine(Stream s)
+        {
+            StringBuilder line = new StringBuilder();
+            int b;
+            while ((b = s.ReadByte()) >= 0 && b != '\n')
+            {
+                if (b != '\r') line.Append((char)b);
+            }
+            return line.ToString();
+        }
+
         private static void Handle(TcpClient c)
         {
             using (c)
             {
-                NetworkStream s = c.GetStream();
-                StreamReader reader = new StreamReader(s, Encoding.ASCII);
-                string line = reader.ReadLine();
-                while (!string.IsNullOrEmpty(reader.ReadLine())) { }
+                Stream s = c.GetStream();
+                string line = ReadLine(s);
+                while (ReadLine(s).Length > 0) { }
                 string url = line.Split(' ')[1];
+                if (line.StartsWith("CONNECT"))
+                {
+                    // https through the proxy: answer inside the tunnel
+                    byte[] ok = Encoding.ASCII.GetBytes("HTTP/1.1 200 Connection established\r\n\r\n");
+                    s.Write(ok, 0, ok.Length);
+                    SslStream tls = new SslStream(s);
+                    tls.AuthenticateAsServer(Certificate(), false, SslProtocols.Tls12, false);
+                    s = tls;
+                    line = ReadLine(s);
+                    while (ReadLine(s).Length > 0) { }
+                    url = "https://" + url.Split(':')[0] + line.Split(' ')[1];
+                }
                 Asked.Enqueue(url);
                 byte[] body = Encoding.UTF8.GetBytes("[]");
-                int status = line.StartsWith("CONNECT") ? 502 : 200;
                 string longest = "";
                 foreach (var route in Routes)
                 {
@@ -340,9 +389,11 @@ namespace ChargeMaster3.Tests
                         body = route.Value;
                     }
                 }
-                byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + " OK\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
+                // the firmware servers list nothing with []; the app-update server knows no other app
+                string status = longest.Length == 0 && url.StartsWith("https:") ? "404 Not Found" : "200 OK";
+                byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + "\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
                 s.Write(head, 0, head.Length);
-                if (status == 200) s.Write(body, 0, body.Length);
+                s.Write(body, 0, body.Length);
             }
         }
     }

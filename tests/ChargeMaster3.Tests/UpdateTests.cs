@@ -113,3 +113,27 @@ namespace ChargeMaster3.Tests
         }
     }
 }
+
+namespace ChargeMaster3.Tests
+{
+    public class AppUpdateTests
+    {
+        [Fact]
+        public void A_newer_program_on_the_app_update_server_brings_its_reminder_at_the_start()
+        {
+            WebStub.Routes["https://appupdate.example/api/upgrade?&app_id=21&"] = System.Text.Encoding.UTF8.GetBytes(
+                "{\"data\":{\"ver\":\"1.22\",\"notice_type\":\"remind\",\"info\":\"Version 1.22 is out\",\"title\":\"Update\",\"url\":\"\"}}");
+            MainWindow main = Ui.Start();
+            try
+            {
+                Ui.Pump(() => Ui.Messages.Contains("Version 1.22 is out"));
+                Assert.Contains(WebStub.Asked, url => url.EndsWith("&ver=1.21"));
+            }
+            finally
+            {
+                Ui.Close(main);
+                WebStub.Routes.Clear();
+            }
+        }
+    }
+}
