@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using ChargeMaster3.Language_str;
 using Xunit;
@@ -25,10 +26,26 @@ namespace ChargeMaster3.Tests
                     // the SN is the hex of the report's bytes 6..20 and their two's complement sum
                     Assert.Equal("313030313832000100000003" + "0a0000c6", Machine_info.machine_id);
 
-                    charger.Dispose();
+                    charger.Unplug();
                     Ui.Pump(() => main.sysForm.label_PID.Text == "PID:");
                     Assert.False(ChargeData.DeviceFounded);
                     Assert.Equal(Language_String.dev_not_connect, status.Text);
+
+                    // a model this edition does not know
+                    charger.CoreType = "100203";
+                    Ui.Pump(() => Ui.Messages.Contains(Language_String.unknow_device), 10000);
+                    Assert.False(Machine_info.is_Allowed_Devices);
+                    Assert.Equal(Language_String.dev_not_connect, status.Text);
+                    charger.Unplug();
+                    Ui.Pump(() => !ChargeData.DeviceFounded);
+
+                    // a model it can only upgrade: the small window with the firmware panel
+                    charger.CoreType = "600153";
+                    Ui.Pump(() => status.Text == "AD380:" + Language_String.device_connect, 10000);
+                    Assert.Equal(new System.Drawing.Size(800, 450), main.Size);
+                    Assert.False(main.label_ChargeMain.Visible);
+                    Assert.False(main.sysForm.tableLayoutPanel_setting.Visible);
+                    Assert.Contains(main.sysForm, ((Panel)Ui.Get(main, "panel_Main")).Controls.Cast());
                 }
                 finally
                 {

@@ -9,14 +9,6 @@ namespace ChargeMaster3.Tests
 {
     public class FirmwareTests
     {
-        private static MainWindow Connect(FakeCharger charger)
-        {
-            MainWindow main = Ui.Start(charger);
-            Ui.Pump(() => ChargeData.sendCmdStatus == 2 && Machine_info.core_type == charger.CoreType && Machine_info.is_Allowed_Devices);
-            Ui.Pump(() => main.chgForm.button_1Start.Enabled);
-            return main;
-        }
-
         private static byte[] Image(int length)
         {
             byte[] image = new byte[length];
@@ -29,7 +21,7 @@ namespace ChargeMaster3.Tests
         {
             using (FakeCharger charger = new FakeCharger { CoreType = "100196" })
             {
-                MainWindow main = Connect(charger);
+                MainWindow main = Ui.Connect(charger);
                 try
                 {
                     byte[] image = Image(2500);
@@ -78,7 +70,7 @@ namespace ChargeMaster3.Tests
         {
             using (FakeCharger charger = new FakeCharger { CoreType = "100196" })
             {
-                MainWindow main = Connect(charger);
+                MainWindow main = Ui.Connect(charger);
                 try
                 {
                     string file = Path.GetTempFileName();

@@ -130,6 +130,15 @@ namespace ChargeMaster3.Tests
             return main;
         }
 
+        /// <summary>A main window with the charger connected and recognised, its ports ready.</summary>
+        public static MainWindow Connect(FakeCharger charger)
+        {
+            MainWindow main = Start(charger);
+            Pump(() => ChargeData.sendCmdStatus == 2 && Machine_info.core_type == charger.CoreType && Machine_info.is_Allowed_Devices);
+            Pump(() => main.chgForm.button_1Start.Enabled);
+            return main;
+        }
+
         public static void Close(MainWindow main)
         {
             if (!main.IsDisposed)
@@ -188,6 +197,17 @@ namespace ChargeMaster3.Tests
 
         private void Serve()
         {
+            while (Accept()) { }
+        }
+
+        /// <summary>Unplugs the charger; it can be plugged in again (with another CoreType) by the program reconnecting.</summary>
+        public void Unplug()
+        {
+            client?.Close();
+        }
+
+        private bool Accept()
+        {
             try
             {
                 client = listener.AcceptTcpClient();
@@ -200,7 +220,7 @@ namespace ChargeMaster3.Tests
                     while (read < 65)
                     {
                         int n = stream.Read(report, read, 65 - read);
-                        if (n <= 0) return;
+                        if (n <= 0) return true;
                         read += n;
                     }
                     byte[] copy = (byte[])report.Clone();
@@ -211,6 +231,7 @@ namespace ChargeMaster3.Tests
             }
             catch (Exception)
             {
+                return !disposed; // unplugged: wait for the program to connect again
             }
         }
 
@@ -289,8 +310,11 @@ namespace ChargeMaster3.Tests
 
         public byte[] NextCommand(byte cmd, int ms = 8000) => Next(r => r[1] == 0x0F && r[3] == cmd, ms);
 
+        private volatile bool disposed;
+
         public void Dispose()
         {
+            disposed = true;
             client?.Close();
             listener.Stop();
         }

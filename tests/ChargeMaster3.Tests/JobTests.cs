@@ -8,14 +8,6 @@ namespace ChargeMaster3.Tests
 {
     public class JobTests
     {
-        private static MainWindow Connect(FakeCharger charger)
-        {
-            MainWindow main = Ui.Start(charger);
-            Ui.Pump(() => ChargeData.sendCmdStatus == 2 && Machine_info.core_type == charger.CoreType && Machine_info.is_Allowed_Devices);
-            Ui.Pump(() => main.chgForm.button_1Start.Enabled);
-            return main;
-        }
-
         /// <summary>A live data report: state, mAh, seconds, mV, mA, battery and system °C, cell mV from [18].</summary>
         private static byte[] Live(int state, int mah, int seconds, int mv, int ma, params int[] cells)
         {
@@ -35,7 +27,7 @@ namespace ChargeMaster3.Tests
         {
             using (FakeCharger charger = new FakeCharger())
             {
-                MainWindow main = Connect(charger);
+                MainWindow main = Ui.Connect(charger);
                 try
                 {
                     Ui.Click(main, "label_ChargeMain_MouseDown", null, null);
@@ -74,7 +66,7 @@ namespace ChargeMaster3.Tests
         {
             using (FakeCharger charger = new FakeCharger())
             {
-                MainWindow main = Connect(charger);
+                MainWindow main = Ui.Connect(charger);
                 try
                 {
                     BatteryAnalyzer batt = main.battForm;
@@ -117,7 +109,7 @@ namespace ChargeMaster3.Tests
         {
             using (FakeCharger charger = new FakeCharger())
             {
-                MainWindow main = Connect(charger);
+                MainWindow main = Ui.Connect(charger);
                 try
                 {
                     Ui.Click(main, "label_SystemMain_MouseDown", null, null);

@@ -17,14 +17,6 @@ namespace ChargeMaster3.Tests
                    "\"memo\":{\"cn\":\"\",\"en\":\"Fixes\",\"jp\":\"シュウセイ\"},\"download_url\":\"" + url + "\"}]";
         }
 
-        private static MainWindow Connect(FakeCharger charger)
-        {
-            MainWindow main = Ui.Start(charger);
-            Ui.Pump(() => ChargeData.sendCmdStatus == 2 && Machine_info.core_type == charger.CoreType && Machine_info.is_Allowed_Devices);
-            Ui.Pump(() => main.chgForm.button_1Start.Enabled);
-            return main;
-        }
-
         private static void Serve(string url, string body)
         {
             WebStub.Routes[url] = Encoding.UTF8.GetBytes(body);
@@ -36,7 +28,7 @@ namespace ChargeMaster3.Tests
             WebStub.Routes.Clear();
             using (FakeCharger charger = new FakeCharger())
             {
-                MainWindow main = Connect(charger);
+                MainWindow main = Ui.Connect(charger);
                 try
                 {
                     Serve(Vendor + "?SN=" + Machine_info.machine_id, List("3.20", "0", Vendor + "files/100182.hex").Replace("}]", "},{\"version\":\"3.15\",\"force\":\"0\",\"memo\":{},\"download_url\":\"x\"}]"));
@@ -90,7 +82,7 @@ namespace ChargeMaster3.Tests
             WebStub.Routes.Clear();
             using (FakeCharger charger = new FakeCharger { CoreType = "100196" })
             {
-                MainWindow main = Connect(charger);
+                MainWindow main = Ui.Connect(charger);
                 try
                 {
                     string low = main.sysForm.GetLowVerSN();
