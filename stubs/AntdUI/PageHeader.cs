@@ -21,10 +21,9 @@ namespace AntdUI
         public PageHeader()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
-            // docked right in reverse order: close at the far right, then maximize, then minimize
-            buttonMinimize = NewButton("buttonMinimize", "—", (s, e) => { Form form = FindForm(); if (form != null) form.WindowState = FormWindowState.Minimized; });
-            buttonMaximize = NewButton("buttonMaximize", "☐", (s, e) => ToggleMaximized());
             buttonClose = NewButton("buttonClose", "✕", (s, e) => FindForm()?.Close());
+            buttonMaximize = NewButton("buttonMaximize", "☐", (s, e) => ToggleMaximized());
+            buttonMinimize = NewButton("buttonMinimize", "—", (s, e) => { Form form = FindForm(); if (form != null) form.WindowState = FormWindowState.Minimized; });
             UpdateButtons();
         }
 
@@ -53,7 +52,6 @@ namespace AntdUI
             {
                 Name = name,
                 Text = text,
-                Dock = DockStyle.Right,
                 Width = 46,
                 FlatStyle = FlatStyle.Flat,
                 TabStop = false,
@@ -73,11 +71,38 @@ namespace AntdUI
             }
         }
 
+        /// <summary>Close at the right edge, then maximize (when shown), then minimize.</summary>
+        private void LayoutButtons()
+        {
+            int x = Width;
+            foreach (System.Windows.Forms.Button button in new[] { buttonClose, buttonMaximize, buttonMinimize })
+            {
+                if (showButton && (button != buttonMaximize || maximizeBox))
+                {
+                    x -= button.Width;
+                    button.SetBounds(x, 0, button.Width, Height);
+                }
+            }
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            LayoutButtons();
+        }
+
+        protected override void OnResize(System.EventArgs e)
+        {
+            base.OnResize(e);
+            LayoutButtons();
+        }
+
         private void UpdateButtons()
         {
             buttonClose.Visible = showButton;
             buttonMinimize.Visible = showButton;
             buttonMaximize.Visible = showButton && maximizeBox;
+            LayoutButtons();
             foreach (System.Windows.Forms.Button button in new[] { buttonClose, buttonMaximize, buttonMinimize })
             {
                 button.ForeColor = TextColor;
