@@ -3,10 +3,7 @@ namespace AntdUI
 {
     public enum TType
     {
-        None,
-        Info,
-        Warn,
-        Error
+        None
     }
 
     public enum TTypeMini

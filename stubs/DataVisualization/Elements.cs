@@ -6,12 +6,12 @@ using System.Drawing;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public enum ChartDashStyle { NotSet, Dash, DashDot, DashDotDot, Dot, Solid }
-    public enum ChartValueType { Auto, Double, Single, Int32 }
+    public enum ChartDashStyle { NotSet, Dash, Dot, Solid }
+    public enum ChartValueType { Auto, Single, Int32 }
     public enum DateTimeIntervalType { Auto, Seconds }
-    public enum Docking { Top, Right, Bottom, Left }
+    public enum Docking { Top }
     public enum IntervalAutoMode { FixedCount, VariableCount }
-    public enum SeriesChartType { Point, Line }
+    public enum SeriesChartType { Line }
     public enum AxisType { Primary, Secondary }
 
     [Flags]

@@ -101,7 +101,7 @@ namespace UsbLibrary
             }
             string host = address.Substring(0, address.LastIndexOf(':'));
             int port = int.Parse(address.Substring(address.LastIndexOf(':') + 1));
-            while (true)
+            while (window == null || !window.IsDisposed) // watching ends with the window
             {
                 try
                 {
@@ -118,7 +118,7 @@ namespace UsbLibrary
                             stream = connected;
                             RaiseOnWindow(OnDeviceArrived);
                             byte[] report;
-                            while ((report = ReadExactly(connected, ReportLength)) != null)
+                            while (!window.IsDisposed && (report = ReadExactly(connected, ReportLength)) != null)
                             {
                                 OnDataRecieved?.Invoke(this, new DataRecievedEventArgs(report));
                             }

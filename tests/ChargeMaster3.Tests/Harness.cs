@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Net.Security;
@@ -77,7 +78,8 @@ namespace ChargeMaster3.Tests
         public static void On(Control control, Action action)
         {
             EnsureThread();
-            (control ?? marshal).Invoke(new Action(() =>
+            Exception failed = null;
+            IAsyncResult done = (control ?? marshal).BeginInvoke(new Action(() =>
             {
                 SynchronizationContext outer = SynchronizationContext.Current;
                 SynchronizationContext.SetSynchronizationContext(uiContext);
@@ -85,11 +87,23 @@ namespace ChargeMaster3.Tests
                 {
                     action();
                 }
+                catch (Exception e)
+                {
+                    failed = e;
+                }
                 finally
                 {
                     SynchronizationContext.SetSynchronizationContext(outer);
                 }
             }));
+            if (!done.AsyncWaitHandle.WaitOne(30000))
+            {
+                throw new TimeoutException("the window's thread is busy; open forms: " + string.Join(", ", Application.OpenForms.Cast<Form>().ToArray().Select(f => f.Name + "/" + f.Text)));
+            }
+            if (failed != null)
+            {
+                throw new TargetInvocationException(failed);
+            }
         }
 
         public static object Get(object target, string name)
@@ -162,16 +176,6 @@ namespace ChargeMaster3.Tests
             Machine_info.core_type = null;
             Machine_info.is_Allowed_Devices = false;
         }
-    }
-
-    static class Sequences
-    {
-        public static IEnumerable<T> Cast<T>(this System.Collections.IEnumerable items)
-        {
-            foreach (object item in items) yield return (T)item;
-        }
-
-        public static T[] ToArray<T>(this IEnumerable<T> items) => new List<T>(items).ToArray();
     }
 
     /// <summary>The charger's end of stubs/UsbLibrary: answers the program's reports as the device would.</summary>
