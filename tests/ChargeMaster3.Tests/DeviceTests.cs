@@ -30,17 +30,42 @@ namespace ChargeMaster3.Tests
                     Ui.Pump(() => main.sysForm.label_PID.Text == "PID:");
                     Assert.False(ChargeData.DeviceFounded);
                     Assert.Equal(Language_String.dev_not_connect, status.Text);
+                }
+                finally
+                {
+                    Ui.Close(main);
+                }
+            }
+        }
 
-                    // a model this edition does not know
-                    charger.CoreType = "100203";
+        [Fact]
+        public void A_model_the_edition_does_not_know_is_refused()
+        {
+            using (FakeCharger charger = new FakeCharger { CoreType = "100203" })
+            {
+                MainWindow main = Ui.Start(charger);
+                try
+                {
                     Ui.Pump(() => Ui.Messages.Contains(Language_String.unknow_device), 10000);
                     Assert.False(Machine_info.is_Allowed_Devices);
-                    Assert.Equal(Language_String.dev_not_connect, status.Text);
-                    charger.Unplug();
-                    Ui.Pump(() => !ChargeData.DeviceFounded);
+                    Assert.Equal(Language_String.dev_not_connect, ((Label)Ui.Get(main, "label_usbstate")).Text);
+                }
+                finally
+                {
+                    Ui.Close(main);
+                }
+            }
+        }
 
-                    // a model it can only upgrade: the small window with the firmware panel
-                    charger.CoreType = "600153";
+        [Fact]
+        public void An_upgrade_only_model_gets_the_small_window_with_the_firmware_panel()
+        {
+            using (FakeCharger charger = new FakeCharger { CoreType = "600153" })
+            {
+                MainWindow main = Ui.Start(charger);
+                try
+                {
+                    Label status = (Label)Ui.Get(main, "label_usbstate");
                     Ui.Pump(() => status.Text == "AD380:" + Language_String.device_connect, 10000);
                     Assert.Equal(new System.Drawing.Size(800, 450), main.Size);
                     Assert.False(main.label_ChargeMain.Visible);

@@ -98,7 +98,8 @@ namespace ChargeMaster3.Tests
             }));
             if (!done.AsyncWaitHandle.WaitOne(30000))
             {
-                throw new TimeoutException("the window's thread is busy; open forms: " + string.Join(", ", Application.OpenForms.Cast<Form>().ToArray().Select(f => f.Name + "/" + f.Text)));
+                throw new TimeoutException("the window's thread is busy; open forms: " + string.Join(", ", Application.OpenForms.Cast<Form>().ToArray().Select(f => f.Name + "/" + f.Text))
+                    + "; web requests still open: " + string.Join(" ", WebStub.Open.Keys));
             }
             if (failed != null)
             {
@@ -159,6 +160,13 @@ namespace ChargeMaster3.Tests
             {
                 main.BeginInvoke(new Action(main.Close)).AsyncWaitHandle.WaitOne(5000);
             }
+            // the closed windows' drawing objects are freed now, while the window's thread waits, and not
+            // by the finalizer while it draws (libgdiplus is not safe for that)
+            On(null, () =>
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            });
             ChargeData.DeviceFounded = false;
             ChargeData.charge_name = "";
             ChargeData.sendCmdStatus = 0;
@@ -332,6 +340,7 @@ namespace ChargeMaster3.Tests
     {
         public static readonly ConcurrentDictionary<string, byte[]> Routes = new ConcurrentDictionary<string, byte[]>();
         public static readonly ConcurrentQueue<string> Asked = new ConcurrentQueue<string>();
+        public static readonly ConcurrentDictionary<string, bool> Open = new ConcurrentDictionary<string, bool>();
         private static TcpListener listener;
 
         public static void Ensure()
@@ -388,6 +397,8 @@ namespace ChargeMaster3.Tests
 
         private static void Handle(TcpClient c)
         {
+            string key = DateTime.Now.ToString("HH:mm:ss.fff") + "#" + c.Client.RemoteEndPoint;
+            Open[key] = true;
             using (c)
             {
                 Stream s = c.GetStream();
@@ -407,6 +418,9 @@ namespace ChargeMaster3.Tests
                     url = "https://" + url.Split(':')[0] + line.Split(' ')[1];
                 }
                 Asked.Enqueue(url);
+                Open.TryRemove(key, out _);
+                key += url;
+                Open[key] = true;
                 byte[] body = Encoding.UTF8.GetBytes("[]");
                 string longest = "";
                 foreach (var route in Routes)
@@ -423,6 +437,7 @@ namespace ChargeMaster3.Tests
                 s.Write(head, 0, head.Length);
                 s.Write(body, 0, body.Length);
             }
+            Open.TryRemove(key, out _);
         }
     }
 }
