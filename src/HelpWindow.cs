@@ -13,10 +13,9 @@ namespace ChargeMaster3
             InitializeComponent();
             this.label_title.Text = Language_String.help_capital;
             this.label_tip.Text = Language_String.how_to_con_app_tip;
-            this.linkLabel_url.Text = DeviceDifferences.url_str;
         }
 
-        //网址在窗口加载后才按品牌设置
+        //网址在主窗口加载后才按品牌设置，所以在放入主窗口时读取
         private void HelpWindow_ParentChanged(object sender, EventArgs e)
         {
             this.linkLabel_url.Text = DeviceDifferences.url_str;

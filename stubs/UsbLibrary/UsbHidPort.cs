@@ -94,13 +94,14 @@ namespace UsbLibrary
 
         private void Watch()
         {
-            string address = Environment.GetEnvironmentVariable("CHARGER_HID");
-            if (string.IsNullOrEmpty(address) || address.LastIndexOf(':') < 0)
+            string address = Environment.GetEnvironmentVariable("CHARGER_HID") ?? "";
+            int colon = address.LastIndexOf(':');
+            if (colon < 0)
             {
                 return; // no device
             }
-            string host = address.Substring(0, address.LastIndexOf(':'));
-            int port = int.Parse(address.Substring(address.LastIndexOf(':') + 1));
+            string host = address.Substring(0, colon);
+            int port = int.Parse(address.Substring(colon + 1));
             while (window == null || !window.IsDisposed) // watching ends with the window
             {
                 try
