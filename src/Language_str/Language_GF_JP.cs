@@ -182,9 +182,8 @@ namespace ChargeMaster3.Language_str
             lihv = "LiHV";
             LiIo = "Li-ion";
             LiPo = "LiPo";
-            // %@ is a format placeholder filled with a voltage by the caller. String.Format does
-            // not recognise it, so it must be kept as is.
-            lipo_above_42_tip = "%@V超過で過熱、火災、爆発の危険！続けますか？";
+            // "%s" takes the voltage as text; the caller fills it in.
+            lipo_above_42_tip = "%sV超過で過熱、火災、爆発の危険！続けますか？";
             live_data = "Live データ";
             low = "Low";
             Low_DC_Input_Cut = "DC入力電圧低下 動作を終了";

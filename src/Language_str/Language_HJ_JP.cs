@@ -173,7 +173,7 @@ namespace ChargeMaster3.Language_str
             lihv = "LiHV";
             LiIo = "Li-ion";
             LiPo = "LiPo";
-            lipo_above_42_tip = "%@V超過で過熱、火災、爆発の危険！続けますか？";
+            lipo_above_42_tip = "%sV超過で過熱、火災、爆発の危険！続けますか？";
             live_data = "ライブデーター";
             low = "Low";
             Low_DC_Input_Cut = "ヒクイDCニュウリョク デンアツカット";

@@ -62,6 +62,36 @@ namespace ChargeMaster3.Tests
         }
 
         [Fact]
+        public void Raising_LiPo_s_charge_end_above_its_warning_value_names_the_voltage_in_Japanese()
+        {
+            Properties.Settings.Default.DefaultLanguage = "0";
+            using (FakeCharger charger = new FakeCharger())
+            {
+                MainWindow main = Ui.Connect(charger);
+                try
+                {
+                    Ui.Click(main, "label_ChargeMain_MouseDown", null, null);
+                    main.BeginInvoke(new MethodInvoker(() => main.chgForm.button1_Click(null, null)));
+                    Form setting = null;
+                    Ui.Pump(() => (setting = Open("Setting")) != null && setting.Visible);
+                    Ui.Click(setting, "button1_Click", null, null); // LiPo
+                    NumericUpDown endcv = (NumericUpDown)Ui.Get(setting, "numeric_endcv");
+                    setting.BeginInvoke(new MethodInvoker(() => endcv.Value = 4.21m));
+                    Form warning = null;
+                    Ui.Pump(() => (warning = Open("VoltageWarning")) != null && warning.Visible);
+                    Assert.StartsWith("4.20V超過", ((Label)Ui.Get(warning, "label1")).Text);
+                    Ui.Click(warning, "label2_Click_1", null, null); // Cancel
+                    Ui.Pump(() => endcv.Value == 4.20m);
+                    Ui.Click(setting, "button_cancel_Click", null, null);
+                }
+                finally
+                {
+                    Ui.Close(main);
+                }
+            }
+        }
+
+        [Fact]
         public void The_battery_analyzer_discharges_port_A_to_the_cut_off_chosen()
         {
             using (FakeCharger charger = new FakeCharger())
