@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Windows.Forms;
 using ChargeMaster3.Language_str;
 
@@ -23,7 +22,7 @@ namespace ChargeMaster3
 
         private void linkLabel_url_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start(DeviceDifferences.url_str);
+            WebPage.Open(DeviceDifferences.url_str);
         }
     }
 }

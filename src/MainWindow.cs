@@ -2735,7 +2735,7 @@ namespace ChargeMaster3
         private void label1_MouseDown(object sender, MouseEventArgs e)
         {
             label_logo.BorderStyle = BorderStyle.Fixed3D;
-            Process.Start(DeviceDifferences.url_str);
+            WebPage.Open(DeviceDifferences.url_str);
         }
 
         private void label_FormMini_Click(object sender, EventArgs e)
@@ -2994,12 +2994,12 @@ namespace ChargeMaster3
                 MessageBox.Show(programRoot.data.info, programRoot.data.title);
                 if (Operators.CompareString(programRoot.data.url, "", false) == 0)
                 {
-                    Process.Start("https://www.maker.example/downloads/");
+                    WebPage.Open("https://www.maker.example/downloads/");
                     return;
                 }
                 if (Uri.TryCreate(programRoot.data.url, UriKind.Absolute, out pageUri) && (pageUri.Scheme == Uri.UriSchemeHttp || pageUri.Scheme == Uri.UriSchemeHttps))
                 {
-                    Process.Start(pageUri.AbsoluteUri);
+                    WebPage.Open(pageUri.AbsoluteUri);
                 }
                 return;
             }
@@ -3011,12 +3011,12 @@ namespace ChargeMaster3
                 }
                 if (Operators.CompareString(programRoot.data.url, "", false) == 0)
                 {
-                    Process.Start("https://www.maker.example/downloads/");
+                    WebPage.Open("https://www.maker.example/downloads/");
                     return;
                 }
                 if (Uri.TryCreate(programRoot.data.url, UriKind.Absolute, out pageUri) && (pageUri.Scheme == Uri.UriSchemeHttp || pageUri.Scheme == Uri.UriSchemeHttps))
                 {
-                    Process.Start(pageUri.AbsoluteUri);
+                    WebPage.Open(pageUri.AbsoluteUri);
                 }
                 return;
             }

@@ -1,3 +1,6 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Windows.Forms;
 using ChargeMaster3.Language_str;
 using Xunit;
@@ -35,6 +38,31 @@ namespace ChargeMaster3.Tests
             }
             finally
             {
+                Ui.Close(main);
+            }
+        }
+
+        [Fact]
+        public void A_click_on_the_logo_opens_the_edition_s_site_and_the_window_stays()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "opener-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string opener = Path.Combine(dir, "xdg-open"), opened = Path.Combine(dir, "opened");
+            File.WriteAllText(opener, "#!/bin/sh\necho \"$1\" > " + opened + "\n");
+            Process.Start(new ProcessStartInfo("chmod", "+x " + opener) { UseShellExecute = false }).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+            MainWindow main = Ui.Start();
+            try
+            {
+                Ui.Click(main, "label1_MouseDown", null, null);
+                Ui.Pump(() => File.Exists(opened) && File.ReadAllText(opened).EndsWith("\n"));
+                Assert.Equal("https://jp.partner-one.example\n", File.ReadAllText(opened));
+                Assert.True(main.Visible);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
                 Ui.Close(main);
             }
         }
