@@ -30,10 +30,7 @@ namespace ChargeMaster3.Tests
                 MainWindow main = Ui.Connect(charger);
                 try
                 {
-                    Ui.Click(main, "label_ChargeMain_MouseDown", null, null);
-                    main.BeginInvoke(new MethodInvoker(() => main.chgForm.button1_Click(null, null)));
-                    Form setting = null;
-                    Ui.Pump(() => (setting = Open("Setting")) != null && setting.Visible);
+                    Form setting = OpenPortASetting(main);
                     Ui.Click(setting, "button3_Click", null, null); // LiFe
                     Ui.Click(setting, "button_ok_Click", null, null);
                     Ui.Pump(() => main.chgForm.button1.Text.StartsWith("LiFe 2S"));
@@ -70,16 +67,15 @@ namespace ChargeMaster3.Tests
                 MainWindow main = Ui.Connect(charger);
                 try
                 {
-                    Ui.Click(main, "label_ChargeMain_MouseDown", null, null);
-                    main.BeginInvoke(new MethodInvoker(() => main.chgForm.button1_Click(null, null)));
-                    Form setting = null;
-                    Ui.Pump(() => (setting = Open("Setting")) != null && setting.Visible);
+                    Form setting = OpenPortASetting(main);
                     Ui.Click(setting, "button1_Click", null, null); // LiPo
                     NumericUpDown endcv = (NumericUpDown)Ui.Get(setting, "numeric_endcv");
                     setting.BeginInvoke(new MethodInvoker(() => endcv.Value = 4.21m));
                     Form warning = null;
                     Ui.Pump(() => (warning = Open("VoltageWarning")) != null && warning.Visible);
-                    Assert.StartsWith("4.20V超過", ((Label)Ui.Get(warning, "label1")).Text);
+                    string text = null; // read on the window's thread, once its Load has filled the label
+                    Ui.On(warning, () => text = ((Label)Ui.Get(warning, "label1")).Text);
+                    Assert.StartsWith("4.20V超過", text);
                     Ui.Click(warning, "label2_Click_1", null, null); // Cancel
                     Ui.Pump(() => endcv.Value == 4.20m);
                     Ui.Click(setting, "button_cancel_Click", null, null);
@@ -161,6 +157,16 @@ namespace ChargeMaster3.Tests
                     Ui.Close(main);
                 }
             }
+        }
+
+        /// <summary>Port A's settings dialog, opened from the Charge page as a click on its button opens it.</summary>
+        private static Form OpenPortASetting(MainWindow main)
+        {
+            Ui.Click(main, "label_ChargeMain_MouseDown", null, null);
+            main.BeginInvoke(new MethodInvoker(() => main.chgForm.button1_Click(null, null)));
+            Form setting = null;
+            Ui.Pump(() => (setting = Open("Setting")) != null && setting.Visible);
+            return setting;
         }
 
         private static Form Open(string name)
