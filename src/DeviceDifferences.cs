@@ -222,7 +222,7 @@ namespace ChargeMaster3
                         }
                         else
                         {
-                            EndCV_list = new List<int[]>() { new Int32[]{ 4000, 4200, 4250 }, new Int32[] { 4080, 4100, 4120 }, new Int32[] { 3630, 3650, 3670 }, new Int32[] { 4330, 4350, 4370 }, new Int32[] { -12, -6, -3 }, new Int32[] { -12, -6, -3 }, new Int32[] { 2350, 2400, 2450 } };
+                            EndCV_list = new List<int[]>() { new Int32[]{ 4180, 4200, 4220 }, new Int32[] { 4080, 4100, 4120 }, new Int32[] { 3630, 3650, 3670 }, new Int32[] { 4330, 4350, 4370 }, new Int32[] { -12, -6, -3 }, new Int32[] { -12, -6, -3 }, new Int32[] { 2350, 2400, 2450 } };
                             EndDV_list = new List<int[]>() { new Int32[] { 3000, 3300, 3400 }, new Int32[] { 2900, 3200, 3300 }, new Int32[] { 2600, 2900, 3000 }, new Int32[] { 3100, 3400, 3500 }, new Int32[] { 600, 900, 1000 }, new Int32[] { 600, 900, 1000 }, new Int32[] { 1800, 1900, 2000 } };
                             Storage_Cutoff_Vol = new List<int[]> { new Int32[] { 3800, 3850, 3900 }, new Int32[] { 3700, 3750, 3800 }, new Int32[] { 3300, 3350, 3400 }, new Int32[] { 3850, 3900, 3950 }, };
                         }

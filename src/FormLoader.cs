@@ -313,6 +313,8 @@ namespace ChargeMaster3
         private void FormLoader_Load(object sender, EventArgs e)
         {
             label1.Text = Language_String.updata_titel;
+            // the layout suspended at the end of the constructor resumes once the title is set
+            this.ResumeLayout();
             LoadFW(ChargeData.hexPath);
             if (FileLoaded)
             {
@@ -336,6 +338,10 @@ namespace ChargeMaster3
                     {
                         BinBuffer = ConvertToBin(sr.ReadToEnd());
                     }
+                }
+                if (!FileLoaded)
+                {
+                    return;
                 }
             }
             else

@@ -1608,7 +1608,7 @@ namespace ChargeMaster3
                     break;
             }
 
-            if (DeviceDifferences.Discharge_Diver && inPacket[11] != 0 && inPacket[12] != 0)
+            if (DeviceDifferences.Discharge_Diver && (inPacket[11] != 0 || inPacket[12] != 0))
             {
                 Machine_info.Discharge_version = (float)inPacket[11] * 1f + (float)inPacket[12] * 1f / 100f;
                 this.sysForm.label_Discharger_Ver.Text = Machine_info.Discharge_version.ToString("0.00");
@@ -1682,11 +1682,11 @@ namespace ChargeMaster3
                         switch (OEM_Info.oem)
                         {
                             case OEM_Item.WELMERA:
-                                if (Convert.ToInt32(Machine_info.Discharge_version) == 2)
+                                if ((int)Machine_info.Discharge_version == 2)
                                 {
                                     this.product_pic.Image = ResourceImage.WELMERA_T1000_BD380 as Image;
                                 }
-                                else if (Convert.ToInt32(Machine_info.Discharge_version) == 1 || Convert.ToInt32(Machine_info.Discharge_version) == 17)
+                                else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
                                     this.product_pic.Image = ResourceImage.WELMERA_T1000_BD350 as Image;
                                 }
@@ -1698,12 +1698,12 @@ namespace ChargeMaster3
                                 ChargeData.disCharge_name = "Discharger";
                                 break;
                             case OEM_Item.Valdania_JP:
-                                if (Convert.ToInt32(Machine_info.Discharge_version) == 2)
+                                if ((int)Machine_info.Discharge_version == 2)
                                 {
                                     this.product_pic.Image = ResourceImage.HJ_T1000_AD380 as Image;
                                     ChargeData.disCharge_name = "AD380";
                                 }
-                                else if (Convert.ToInt32(Machine_info.Discharge_version) == 1 || Convert.ToInt32(Machine_info.Discharge_version) == 17)
+                                else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
                                     this.product_pic.Image = ResourceImage.Valdania_JP_V1000_AD350 as Image;
                                     ChargeData.disCharge_name = "AD350";
@@ -1715,12 +1715,12 @@ namespace ChargeMaster3
                                 }
                                 break;
                             case OEM_Item.Valdania_US:
-                                if (Convert.ToInt32(Machine_info.Discharge_version) == 2)
+                                if ((int)Machine_info.Discharge_version == 2)
                                 {
                                     this.product_pic.Image = ResourceImage.HM_1000_AD380 as Image;
                                     ChargeData.disCharge_name = "AD380";
                                 }
-                                else if (Convert.ToInt32(Machine_info.Discharge_version) == 1 || Convert.ToInt32(Machine_info.Discharge_version) == 17)
+                                else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
                                     this.product_pic.Image = ResourceImage.Valdania_US_1000_350 as Image;
                                     ChargeData.disCharge_name = "AD350";
@@ -1739,11 +1739,11 @@ namespace ChargeMaster3
                         switch (OEM_Info.oem)
                         {
                             case OEM_Item.WELMERA:
-                                if (Convert.ToInt32(Machine_info.Discharge_version) == 2)
+                                if ((int)Machine_info.Discharge_version == 2)
                                 {
                                     this.product_pic.Image = ResourceImage.WELMERA_D200_BD380 as Image;
                                 }
-                                else if (Convert.ToInt32(Machine_info.Discharge_version) == 1 || Convert.ToInt32(Machine_info.Discharge_version) == 17)
+                                else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
                                     this.product_pic.Image = ResourceImage.WELMERA_D200_BD350 as Image;
                                 }
@@ -1755,12 +1755,12 @@ namespace ChargeMaster3
                                 ChargeData.disCharge_name = "Discharger";
                                 break;
                             case OEM_Item.Valdania_JP:
-                                if (Convert.ToInt32(Machine_info.Discharge_version) == 2)
+                                if ((int)Machine_info.Discharge_version == 2)
                                 {
                                     this.product_pic.Image = ResourceImage.HJ_X2_AC_PLUS_800_AD380 as Image;
                                     ChargeData.disCharge_name = "AD380";
                                 }
-                                else if (Convert.ToInt32(Machine_info.Discharge_version) == 1 || Convert.ToInt32(Machine_info.Discharge_version) == 17)
+                                else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
                                     this.product_pic.Image = ResourceImage.Valdania_JP_D260_AD350 as Image;
                                     ChargeData.disCharge_name = "AD350";
@@ -1772,12 +1772,12 @@ namespace ChargeMaster3
                                 }
                                 break;
                             case OEM_Item.Valdania_US:
-                                if (Convert.ToInt32(Machine_info.Discharge_version) == 2)
+                                if ((int)Machine_info.Discharge_version == 2)
                                 {
                                     this.product_pic.Image = ResourceImage.HM_RDX2_800_AD380 as Image;
                                     ChargeData.disCharge_name = "AD380";
                                 }
-                                else if (Convert.ToInt32(Machine_info.Discharge_version) == 1 || Convert.ToInt32(Machine_info.Discharge_version) == 17)
+                                else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
                                     this.product_pic.Image = ResourceImage.Valdania_US_RDX2_800_AD350 as Image;
                                     ChargeData.disCharge_name = "AD350";
@@ -1796,11 +1796,11 @@ namespace ChargeMaster3
                         switch (OEM_Info.oem)
                         {
                             case OEM_Item.WELMERA:
-                                if (Convert.ToInt32(Machine_info.Discharge_version) == 2)
+                                if ((int)Machine_info.Discharge_version == 2)
                                 {
                                     this.product_pic.Image = ResourceImage.No_Image as Image;
                                 }
-                                else if (Convert.ToInt32(Machine_info.Discharge_version) == 1 || Convert.ToInt32(Machine_info.Discharge_version) == 17)
+                                else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
                                     this.product_pic.Image = ResourceImage.No_Image as Image;
                                 }
@@ -1821,11 +1821,11 @@ namespace ChargeMaster3
                         switch (OEM_Info.oem)
                         {
                             case OEM_Item.WELMERA:
-                                if (Convert.ToInt32(Machine_info.Discharge_version) == 2)
+                                if ((int)Machine_info.Discharge_version == 2)
                                 {
                                     this.product_pic.Image = ResourceImage.GF_100203_GSD350C as Image;
                                 }
-                                else if (Convert.ToInt32(Machine_info.Discharge_version) == 1 || Convert.ToInt32(Machine_info.Discharge_version) == 17)
+                                else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
                                     this.product_pic.Image = ResourceImage.GF_100203_GSD350C as Image;
                                 }
@@ -1853,11 +1853,11 @@ namespace ChargeMaster3
                             case OEM_Item.WELMERA:
                                 if (Machine_info.customer_id == 0X2D)
                                 {
-                                    if (Convert.ToInt32(Machine_info.Discharge_version) == 2)
+                                    if ((int)Machine_info.Discharge_version == 2)
                                     {
                                         this.product_pic.Image = ResourceImage.YO_100222_YZ_114PLUS_Photo as Image;
                                     }
-                                    else if (Convert.ToInt32(Machine_info.Discharge_version) == 1 || Convert.ToInt32(Machine_info.Discharge_version) == 17)
+                                    else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                     {
                                         this.product_pic.Image = ResourceImage.YO_100222_YZ_114PLUS_Photo as Image;
                                     }
@@ -2084,14 +2084,20 @@ namespace ChargeMaster3
                         case OEM_Item.WELMERA:
                             this.product_pic.Image = (ResourceImage.WELMERA_T1000 as Image);
                             this.pictureBox_MachineType.Image = (ResourceImage.WELMERA_T1000_Maestro as Image);
+                            this.pictureBox_MachineType.Visible = true;
+                            Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.Valdania_JP:
                             this.product_pic.Image = (ResourceImage.Valdania_JP_V1000 as Image);
                             this.pictureBox_MachineType.Image = (ResourceImage.Valdania_JP_X2_AC_PLUS_V1000 as Image);
+                            this.pictureBox_MachineType.Visible = true;
+                            Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.Valdania_US:
                             this.product_pic.Image = (ResourceImage.Valdania_US_1000 as Image);
                             this.pictureBox_MachineType.Image = (ResourceImage.Valdania_US_RDX2_1000 as Image);
+                            this.pictureBox_MachineType.Visible = true;
+                            Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.Selvavo:
                             this.pictureBox_MachineType.Visible = false;
@@ -2104,8 +2110,6 @@ namespace ChargeMaster3
                             MessageBox.Show(Language_String.unknow_device, "Error");
                             break;
                     }
-                    this.pictureBox_MachineType.Visible = true;
-                    Machine_info.is_Allowed_Devices = true;
                     break;
                 case "100196":
 
@@ -2114,14 +2118,20 @@ namespace ChargeMaster3
                         case OEM_Item.WELMERA:
                             this.product_pic.Image = (ResourceImage.WELMERA_D200 as Image);
                             this.pictureBox_MachineType.Image = (ResourceImage.WELMERA_D200neo as Image);
+                            this.pictureBox_MachineType.Visible = true;
+                            Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.Valdania_JP:
                             this.product_pic.Image = (ResourceImage.Valdania_JP_D260 as Image);
                             this.pictureBox_MachineType.Image = (ResourceImage.Valdania_JP_D260_X2_AC_PLUS_800文字 as Image);
+                            this.pictureBox_MachineType.Visible = true;
+                            Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.Valdania_US:
                             this.product_pic.Image = (ResourceImage.HM_US_100196 as Image);
                             this.pictureBox_MachineType.Image = (ResourceImage.Valdania_US_RDX2_800 as Image);
+                            this.pictureBox_MachineType.Visible = true;
+                            Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.Selvavo:
                             this.pictureBox_MachineType.Visible = false;
@@ -2134,8 +2144,6 @@ namespace ChargeMaster3
                             MessageBox.Show(Language_String.unknow_device, "Error");
                             break;
                     }
-                    this.pictureBox_MachineType.Visible = true;
-                    Machine_info.is_Allowed_Devices = true;
                     break;
                 case "100197":
                     {
@@ -2974,7 +2982,19 @@ namespace ChargeMaster3
             {
                 return;
             }
-            ProgramRoot programRoot = JsonConvert.DeserializeObject<ProgramRoot>(value);
+            ProgramRoot programRoot;
+            try
+            {
+                programRoot = JsonConvert.DeserializeObject<ProgramRoot>(value);
+            }
+            catch (JsonException)
+            {
+                return;
+            }
+            if (programRoot == null || programRoot.data == null)
+            {
+                return;
+            }
             if (string.Compare(programRoot.data.ver, ver) != 1)
             {
                 return;
@@ -3047,8 +3067,16 @@ namespace ChargeMaster3
             }
             if (text != "[]")
             {
-                FirmwareRoot[] array = JsonConvert.DeserializeObject<FirmwareRoot[]>(text);
-                FirmwareRoot[] array2 = array;
+                FirmwareRoot[] array;
+                try
+                {
+                    array = JsonConvert.DeserializeObject<FirmwareRoot[]>(text);
+                }
+                catch (JsonException)
+                {
+                    return;
+                }
+                FirmwareRoot[] array2 = array ?? new FirmwareRoot[0];
                 for (int i = 0; i < array2.Length; i++)
                 {
                     FirmwareRoot firmwareRoot = array2[i];
@@ -3072,6 +3100,7 @@ namespace ChargeMaster3
                                 uri = new Uri(firmwareRoot.download_url);
                                 webClientPro.Encoding = System.Text.Encoding.UTF8;
                                 webClientPro.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.sysForm.client_DownloadProgressChanged);
+                                webClientPro.DownloadFileCompleted += new AsyncCompletedEventHandler(this.sysForm.client_DownloadFileCompleted);
                                 webClientPro.DownloadFileAsync(uri, ChargeData.hexPath);
                             }
                             catch (Exception)
@@ -3233,11 +3262,15 @@ namespace ChargeMaster3
             this.sysForm.radioButton_key_Low.Text = Language_String.on_upper;
             this.sysForm.radioButton_key_Medium.Text = Language_String.medium;
             this.sysForm.radioButton_key_High.Text = Language_String.high;
+            this.helpForm.Dispose();
             this.helpForm = new HelpWindow();
 
-            this.helpForm.TopLevel = false;
-            this.panel_Main.Controls.Add(this.helpForm);
-            this.helpForm.Show();
+            if (this.HelpMainChecked)
+            {
+                this.helpForm.TopLevel = false;
+                this.panel_Main.Controls.Add(this.helpForm);
+                this.helpForm.Show();
+            }
         }
 
         private void timer_update_start_Tick(object sender, EventArgs e)

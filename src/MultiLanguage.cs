@@ -136,11 +136,10 @@ namespace ChargeMaster3
                 MenuStrip menu = (MenuStrip)control;
                 if (menu.Items.Count > 0)
                 {
-                    // The cast throws InvalidCastException if the strip contains any item that is
-                    // not a ToolStripMenuItem, such as a separator.
-                    foreach (ToolStripMenuItem childtem in menu.Items)
+                    // Items that are not a ToolStripMenuItem, such as a separator, are passed on as null and skipped.
+                    foreach (ToolStripItem childtem in menu.Items)
                     {
-                        Loading(childtem, resources);
+                        Loading(childtem as ToolStripMenuItem, resources);
                     }
                 }
             }
@@ -178,11 +177,10 @@ namespace ChargeMaster3
                 ToolStripMenuItem menu = item;
                 if (menu.DropDownItems.Count > 0)
                 {
-                    // Same rule as above: every drop-down entry must be a ToolStripMenuItem, or
-                    // the cast throws.
-                    foreach (ToolStripMenuItem childitem in menu.DropDownItems)
+                    // Same rule as above: a separator or other non-menu entry is skipped.
+                    foreach (ToolStripItem childitem in menu.DropDownItems)
                     {
-                        Loading(childitem, resources);
+                        Loading(childitem as ToolStripMenuItem, resources);
                     }
                 }
             }

@@ -610,7 +610,7 @@ namespace ChargeMaster3
 			}
 			if (this.dcur < num)
 			{
-				this.dcur = 100;
+				this.dcur = num;
 			}
 			this.trackBar_DischargeCurrent.Value = this.dcur;
 			this.update_label_current();
@@ -1327,6 +1327,7 @@ namespace ChargeMaster3
 							this.numeric_endcv.Value -= this.numeric_endcv.Increment;
 						}
 					}
+					voltageWarning.Dispose();
 				}
 			}
 			else

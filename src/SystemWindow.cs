@@ -234,6 +234,7 @@ namespace ChargeMaster3
                 label_update_info_2.Text = Language_String.cur_ver_updated;
                 button_CheckVersion.Enabled = true;
                 button_updateInfo.Visible = false;
+                Firmware_Info.update_Repair = false;
                 return; // exit.
             }
 
@@ -274,7 +275,7 @@ namespace ChargeMaster3
                                 FWR_index = i;
                                 ver_str = newest_ver.ToString("F2");
                             }
-                            else
+                            else if (!FWR.Skip(i + 1).Any(f => Convert.ToDouble(f.version) > Machine_info.software_version)) // none newer listed after it
                             {
                                 label_update_info_2.Text = Language_String.cur_ver_updated;
                                 button_updateInfo.Visible = false;
@@ -296,14 +297,16 @@ namespace ChargeMaster3
                     label_update_info_2.Text = Language_String.cur_ver_updated;
                     button_updateInfo.Visible = false;
                     button_CheckVersion.Enabled = true;
+                    Firmware_Info.update_Repair = false;
                 }
             }
-            catch (System.Net.WebException ex)
+            catch (Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
                 label_update_info_2.Text = Language_String.down_failed_tip;
                 button_updateInfo.Visible = false;
                 button_CheckVersion.Enabled = true;
+                Firmware_Info.update_Repair = false;
                 client.Dispose();
             }
         }
@@ -374,42 +377,50 @@ namespace ChargeMaster3
 
             WebClientPro client = new WebClientPro(10000);
             client.Timeout = 3000;
-            string download_address = client.DownloadString(url_2);
-            if (download_address != "[]")//有更新
+            try
             {
-                FirmwareRoot[] FWR = JsonConvert.DeserializeObject<FirmwareRoot[]>(download_address);
-                float newest_ver = 0;
-                int FWR_index = 0;
-                for (int i = 0; i < FWR.Length; i++)
+                string download_address = client.DownloadString(url_2);
+                if (download_address != "[]")//有更新
                 {
-                    if (Convert.ToDouble(FWR[i].version) > newest_ver)
+                    FirmwareRoot[] FWR = JsonConvert.DeserializeObject<FirmwareRoot[]>(download_address);
+                    float newest_ver = 0;
+                    int FWR_index = 0;
+                    for (int i = 0; i < FWR.Length; i++)
                     {
-                        newest_ver = (float)Convert.ToDouble(FWR[i].version);
-                        if (newest_ver > Machine_info.software_version || Firmware_Info.update_Repair)
+                        if (Convert.ToDouble(FWR[i].version) > newest_ver)
                         {
-                            FWR_index = i;
-                        }
-                        else
-                        {
-                            label_update_info_2.Text = Language_String.cur_ver_updated;
-                            Firmware_Info.newFirmware = false;
-                            button_CheckVersion.Enabled = true;
-                            newest_ver = 0;
-                            return;
+                            newest_ver = (float)Convert.ToDouble(FWR[i].version);
+                            if (newest_ver > Machine_info.software_version || Firmware_Info.update_Repair)
+                            {
+                                FWR_index = i;
+                            }
+                            else if (!FWR.Skip(i + 1).Any(f => Convert.ToDouble(f.version) > Machine_info.software_version)) // none newer listed after it
+                            {
+                                label_update_info_2.Text = Language_String.cur_ver_updated;
+                                Firmware_Info.newFirmware = false;
+                                button_CheckVersion.Enabled = true;
+                                newest_ver = 0;
+                                return;
+                            }
                         }
                     }
+                    firmware_2_flag = true;
+                    download_address = FWR[FWR_index].download_url;
+                    DownloadFirmware(download_address);
                 }
-                firmware_2_flag = true;
-                download_address = FWR[FWR_index].download_url;
-                DownloadFirmware(download_address);
+                else//无更新或无法识别的SN码
+                {
+                    firmware_2_flag = false;
+                    label_update_info_2.Text = Language_String.cur_ver_updated;
+                    Firmware_Info.newFirmware = false;
+                    button_CheckVersion.Enabled = true;
+                    proBarDownLoad.Value = 0;
+                }
             }
-            else//无更新或无法识别的SN码
+            catch (Exception ex)
             {
-                firmware_2_flag = false;
-                label_update_info_2.Text = Language_String.cur_ver_updated;
-                Firmware_Info.newFirmware = false;
-                button_CheckVersion.Enabled = true;
-                proBarDownLoad.Value = 0;
+                System.Console.WriteLine(ex.Message);
+                DownloadFailed();
             }
         }
 
@@ -426,6 +437,7 @@ namespace ChargeMaster3
             Uri uri = new Uri(down_url);
             client.Encoding = Encoding.UTF8;
             client.DownloadProgressChanged += client_DownloadProgressChanged;
+            client.DownloadFileCompleted += client_DownloadFileCompleted;
 
             if (DeviceDifferences.Double_Firmware && firmware_2_flag)
             {
@@ -460,53 +472,72 @@ namespace ChargeMaster3
             proBarDownLoad.Minimum = 0;
             proBarDownLoad.Maximum = (int)(e.TotalBytesToReceive);
             proBarDownLoad.Value = (int)e.BytesReceived;
-            if (e.ProgressPercentage >= 100)
+        }
+
+        // The file is whole and closed only once the download has completed, after its last progress report.
+        public void client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
+        {
+            if (e.Error != null)
             {
-                if (ChargeData.isForceUpdate || Firmware_Info.update_Repair)
+                System.Console.WriteLine(e.Error.Message);
+                DownloadFailed();
+                return;
+            }
+            if (ChargeData.isForceUpdate || Firmware_Info.update_Repair)
+            {
+                if(DeviceDifferences.Double_Firmware && !firmware_2_flag)
                 {
-                    if(DeviceDifferences.Double_Firmware && !firmware_2_flag)
-                    {
-                        string reserve_sn = GetReservedSN();
-                        Uri url_2 = new Uri("http://upgrade.vendor.example/?SN=" + reserve_sn + "&test=" + Settings.Default.UpdateTest);
-                        GetFirmwareURL(url_2);
-                    }
-                    else
-                    {
-                        firmware_2_flag = false;
-                        ChargeData.isForceUpdate = false;
-                        proBarDownLoad.Value = 0;
-                        Updata(); Firmware_Info.update_Repair = false;
-                    }
-                    
+                    string reserve_sn = GetReservedSN();
+                    Uri url_2 = new Uri("http://upgrade.vendor.example/?SN=" + reserve_sn + "&test=" + Settings.Default.UpdateTest);
+                    GetFirmwareURL(url_2);
                 }
                 else
                 {
-                    if (DeviceDifferences.Double_Firmware && !firmware_2_flag)
+                    firmware_2_flag = false;
+                    ChargeData.isForceUpdate = false;
+                    proBarDownLoad.Value = 0;
+                    Updata(); Firmware_Info.update_Repair = false;
+                }
+                
+            }
+            else
+            {
+                if (DeviceDifferences.Double_Firmware && !firmware_2_flag)
+                {
+                    string reserve_sn = GetReservedSN();
+                    Uri url_2 = new Uri("http://upgrade.vendor.example/?SN=" + reserve_sn + "&test=" + Settings.Default.UpdateTest);
+                    GetFirmwareURL(url_2);
+                }
+                else
+                {
+                    proBarDownLoad.Value = 0;
+                    button_CheckVersion.Enabled = true;
+                    if (Firmware_Info.update_Repair) { button_Updata.Enabled = false; }
+                    else button_Updata.Enabled = true;
+                    label_update_info_2.Text = Language_String.new_fir_available + ver_str;
+                    button_updateInfo.Visible = showUpdateInfoIcon;
+                    if (showUpdateInfoIcon && !Firmware_Info.update_Repair)
                     {
-                        string reserve_sn = GetReservedSN();
-                        Uri url_2 = new Uri("http://upgrade.vendor.example/?SN=" + reserve_sn + "&test=" + Settings.Default.UpdateTest);
-                        GetFirmwareURL(url_2);
-                    }
-                    else
-                    {
-                        proBarDownLoad.Value = 0;
-                        button_CheckVersion.Enabled = true;
-                        if (Firmware_Info.update_Repair) { button_Updata.Enabled = false; }
-                        else button_Updata.Enabled = true;
-                        label_update_info_2.Text = Language_String.new_fir_available + ver_str;
-                        button_updateInfo.Visible = showUpdateInfoIcon;
-                        if (showUpdateInfoIcon && !Firmware_Info.update_Repair)
-                        {
-                            ShutPopover(button_updateInfo, updateTime, updateInfoText, TAlign.Top);
-                        }
-                        
-                        
-                        this.button_Updata.Focus();
+                        ShutPopover(button_updateInfo, updateTime, updateInfoText, TAlign.Top);
                     }
                     
+                    
+                    this.button_Updata.Focus();
                 }
-
+                
             }
+        }
+
+        // A firmware that can't be looked up or downloaded ends the update; the page can check again.
+        private void DownloadFailed()
+        {
+            label_update_info_2.Text = Language_String.down_failed_tip;
+            button_updateInfo.Visible = false;
+            button_CheckVersion.Enabled = true;
+            proBarDownLoad.Value = 0;
+            firmware_2_flag = false;
+            ChargeData.isForceUpdate = false;
+            Firmware_Info.update_Repair = false;
         }
 
         private void button__updateInfo_Click(object sender, EventArgs e)

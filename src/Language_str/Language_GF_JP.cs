@@ -98,7 +98,7 @@ namespace ChargeMaster3.Language_str
             #region 错误信息
             // The hex suffixes 0B to 1F continue the system_error_01 to 0A codes. Together they
             // map device codes 1 to 31 to the same messages as error_str positions 0 to 30.
-            charge_error_0B = "故障";
+            charge_error_0B = "接続不良";
             charge_error_0C = "セル エラー 電圧不良";
             charge_error_0D = "バランス接続エラー";
             charge_error_0E = "バッテリーがありません";
@@ -111,14 +111,12 @@ namespace ChargeMaster3.Language_str
             charge_error_15 = "接続外れ";
             charge_error_16 = "接続外れ";
             charge_error_17 = "バッテリーエラー";
-            // This entry and charge_error_1d hold Chinese text inside the Japanese table. They are
-            // what the user sees for codes 0x18 and 0x1D.
-            charge_error_18 = "平衡口压差过大";
+            charge_error_18 = "電圧差が過大です";
             charge_error_19 = "充電モードかDC電源モードのどちらかを選択します";
             charge_error_1a = "出力が過負荷です";
             charge_error_1b = "DC電源モードエラー";
             charge_error_1c = "AC-DC低すぎます";
-            charge_error_1d = "DC电源设置错误";
+            charge_error_1d = "パワー設定エラー";
             charge_error_1e = "放電：電流無し";
             charge_error_1f = "放電：接続無し";
             #endregion
@@ -131,8 +129,7 @@ namespace ChargeMaster3.Language_str
             chg_condition = "充電条件";
             chg_to_dchg = "充電＞放電";
             close_upper = "フォルダを閉じる";
-            // This value also holds Chinese text.
-            Cold_Charge = "低温充电";
+            Cold_Charge = "低温充電";
             Complete_capital = "完了";
             connect_tip = "Connect your charger and gear up!";
             cur_ver_updated = "最新Ｖｅｒです";
@@ -236,9 +233,7 @@ namespace ChargeMaster3.Language_str
             start_at = "開始:";
             start_upper = "スタート";
             start_voltage = "開始電圧:";
-            // This uses the same literal backslash sequences as endInfoStr, so the stored text
-            // contains the characters \r\n rather than line breaks.
-            startWarningStr = "テスト開始前に、すべてを確認してください メーカー指定の定格設定を厳守してください \\r\\n\\r\\n + 誤った設定で充放電を行なうと、バッテリーの破損や火災などの事故に繋がります。";
+            startWarningStr = "テスト開始前に、すべてを確認してください メーカー指定の定格設定を厳守してください\r\n\r\n誤った設定で充放電を行なうと、バッテリーの破損や火災などの事故に繋がります。";
             startWarningTitle = "警告！";
             status_captial = "状態";
             stop_captial = "ストップ";

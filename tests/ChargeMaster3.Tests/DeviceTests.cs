@@ -25,6 +25,9 @@ namespace ChargeMaster3.Tests
                     Assert.Equal("PID:" + Machine_info.machine_id, main.sysForm.label_PID.Text);
                     // the SN is the hex of the report's bytes 6..20 and their two's complement sum
                     Assert.Equal("313030313832000100000003" + "0a0000c6", Machine_info.machine_id);
+                    // the discharger's version in the status answer, a whole number too
+                    charger.Answer = r => r[1] == 0x0F && r[3] == 95 ? FakeCharger.Frame(95, r[4], 0, 0, 0, 0, 0, 0, 1, 0) : charger.Standard(r);
+                    Ui.Pump(() => main.sysForm.label_Discharger_Ver.Text == "1.00");
 
                     charger.Unplug();
                     Ui.Pump(() => main.sysForm.label_PID.Text == "PID:");

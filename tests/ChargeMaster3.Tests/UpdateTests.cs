@@ -26,6 +26,7 @@ namespace ChargeMaster3.Tests
         public void Check_for_new_version_downloads_the_newest_listed_firmware_and_enables_Update()
         {
             WebStub.Routes.Clear();
+            Serve(Maker, "<html>Log in</html>"); // no list from the firmware server: the charger still connects
             using (FakeCharger charger = new FakeCharger())
             {
                 MainWindow main = Ui.Connect(charger);
@@ -39,11 +40,16 @@ namespace ChargeMaster3.Tests
                     Assert.Equal(Language_String.new_fir_available + "3.20", main.sysForm.label_update_info_2.Text);
                     Assert.Equal(":00000001FF\n", File.ReadAllText(ChargeData.hexPath));
                     Assert.True(main.sysForm.button_updateInfo.Visible); // the update notes
-                    Assert.NotNull(AntdUI.Popover.Current);
+                    Ui.Pump(() => AntdUI.Popover.Current != null);
 
                     Serve(Vendor + "?SN=" + Machine_info.machine_id, List("3.10", "0", Vendor + "files/100182.hex"));
                     Ui.On(main, () => Ui.Call(main.sysForm, "button_CheckVersion_Click", null, null));
                     Ui.Pump(() => main.sysForm.label_update_info_2.Text == Language_String.cur_ver_updated);
+
+                    // a firmware that can't be downloaded is reported and the page can check again
+                    Serve(Vendor + "?SN=" + Machine_info.machine_id, List("3.30", "0", "https://appupdate.example/files/missing.hex"));
+                    Ui.On(main, () => Ui.Call(main.sysForm, "button_CheckVersion_Click", null, null));
+                    Ui.Pump(() => main.sysForm.label_update_info_2.Text == Language_String.down_failed_tip && main.sysForm.button_CheckVersion.Enabled);
                 }
                 finally
                 {
@@ -86,7 +92,14 @@ namespace ChargeMaster3.Tests
                 try
                 {
                     string low = main.sysForm.GetLowVerSN();
+                    // nothing listed for the low-version SN ends the repair: the next check is a plain one
+                    Ui.On(main, () => main.sysForm.button1_Click(null, null));
+                    Ui.Pump(() => main.sysForm.label_update_info_2.Text == Language_String.cur_ver_updated);
                     Serve(Vendor + "?SN=" + low, List("3.10", "0", Vendor + "files/repair.bin"));
+                    Serve(Vendor + "?SN=" + Machine_info.machine_id, List("3.05", "0", Vendor + "files/old.bin"));
+                    Ui.On(main, () => Ui.Call(main.sysForm, "button_CheckVersion_Click", null, null));
+                    Ui.Pump(() => main.sysForm.label_update_info_2.Text == Language_String.cur_ver_updated);
+
                     Serve(Vendor + "files/repair.bin", new string('B', 1100));
                     Ui.Click(main, "label_SystemMain_MouseDown", null, null);
                     Ui.On(main, () => Ui.Call(main.sysForm, "button1_Click_1", null, null));
