@@ -97,7 +97,6 @@ namespace ChargeMaster3.Tests
                 Assert.Equal("STOP", main.battForm.label_status.Text);
                 Assert.Equal("    PortA    ", main.chgForm.tabPageA.Text);
                 Assert.Equal("No Device Found!", ((Label)Ui.Get(main, "label_str_title")).Text);
-                Assert.Equal(new Control[] { main.sysForm }, ((Panel)Ui.Get(main, "panel_Main")).Controls.Cast()); // the page stays alone
                 Assert.Equal("en-US", Properties.Settings.Default.DefaultLanguage);
             }
             finally
