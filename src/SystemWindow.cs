@@ -303,10 +303,7 @@ namespace ChargeMaster3
             catch (Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
-                label_update_info_2.Text = Language_String.down_failed_tip;
-                button_updateInfo.Visible = false;
-                button_CheckVersion.Enabled = true;
-                Firmware_Info.update_Repair = false;
+                DownloadFailed();
                 client.Dispose();
             }
         }
