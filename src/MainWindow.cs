@@ -1,6 +1,5 @@
 using ChargeMaster3.Language_str;
 using ChargeMaster3.Properties;
-using Microsoft.VisualBasic.CompilerServices;
 using Newtonsoft.Json;
 using System;
 using System.ComponentModel;
@@ -131,7 +130,7 @@ namespace ChargeMaster3
             ChargeData.hexPath2 = Environment.GetEnvironmentVariable("TEMP") + "\\WELMERA_Firmware2";
 
             string text = Settings.Default.DefaultLanguage;
-            if (Operators.CompareString(text, "0", false) == 0)
+            if (text == "0")
             {
                 switch (OEM_Info.oem)
                 {
@@ -164,15 +163,14 @@ namespace ChargeMaster3
             }
             else
             {
-                string text2 = Conversions.ToString(NewLateBinding.LateGet(text, null, "ToLower", new object[0], null, null, null));
-                string text3 = text2;
-                if (text3 != null)
+                string text2 = text.ToLower();
+                if (text2 != null)
                 {
-                    if (!(text3 == "zh-cn"))
+                    if (!(text2 == "zh-cn"))
                     {
-                        if (!(text3 == "en-us"))
+                        if (!(text2 == "en-us"))
                         {
-                            if (text3 == "ja-jp")
+                            if (text2 == "ja-jp")
                             {
                                 ChargeMaster3.Language_str.Language_Set.CurrentSelectedLanguage = ChargeMaster3.Language_str.Language_Set.Language.Japanese;
                                 if (OEM_Info.oem == OEM_Item.Valdania_JP)
@@ -451,12 +449,10 @@ namespace ChargeMaster3
         {
             if (this.InvokeRequired)
             {
-                object sender2 = RuntimeHelpers.GetObjectValue(sender);
-                EventArgs e2 = e;
                 Invoke(new EventHandler(this.usb_OnDeviceRemoved), new[]
 				{
-					sender2,
-					e2
+					sender,
+					e
 				});
             }
         }
@@ -467,12 +463,10 @@ namespace ChargeMaster3
             {
                 try
                 {
-                    object sender2 = RuntimeHelpers.GetObjectValue(sender);
-                    DataRecievedEventArgs args2 = args;
                     Invoke(new DataRecievedEventHandler(this.usb_OnDataRecieved), new object[]
 					{
-						sender2,
-						args2
+						sender,
+						args
 					});
                 }
                 catch (Exception ex)
@@ -1116,7 +1110,7 @@ namespace ChargeMaster3
                     this.sysForm.proBarDownLoad.Minimum = 0;
                     this.sysForm.proBarDownLoad.Maximum = 100;
                     this.sysForm.proBarDownLoad.Value = num;
-                    this.sysForm.label9.Text = Conversions.ToString(Operators.ConcatenateObject(num, "%"));
+                    this.sysForm.label9.Text = num + "%";
                     break;
                 case 4:
                     this.outPacket[0] = 0;
@@ -3001,18 +2995,18 @@ namespace ChargeMaster3
             }
             Uri pageUri;
             string noticeType = programRoot.data.notice_type;
-            if (Operators.CompareString(noticeType, "none", false) == 0)
+            if (noticeType == "none")
             {
                 return;
             }
-            if (Operators.CompareString(noticeType, "remind", false) != 0)
+            if (noticeType != "remind")
             {
-                if (Operators.CompareString(noticeType, "force", false) != 0)
+                if (noticeType != "force")
                 {
                     return;
                 }
                 MessageBox.Show(programRoot.data.info, programRoot.data.title);
-                if (Operators.CompareString(programRoot.data.url, "", false) == 0)
+                if (string.IsNullOrEmpty(programRoot.data.url))
                 {
                     WebPage.Open("https://www.maker.example/downloads/");
                     return;
@@ -3029,7 +3023,7 @@ namespace ChargeMaster3
                 {
                     return;
                 }
-                if (Operators.CompareString(programRoot.data.url, "", false) == 0)
+                if (string.IsNullOrEmpty(programRoot.data.url))
                 {
                     WebPage.Open("https://www.maker.example/downloads/");
                     return;
@@ -3080,7 +3074,7 @@ namespace ChargeMaster3
                 for (int i = 0; i < array2.Length; i++)
                 {
                     FirmwareRoot firmwareRoot = array2[i];
-                    if (Operators.CompareString(firmwareRoot.force, "1", false) == 0)
+                    if (firmwareRoot.force == "1")
                     {
                         float num = (float)Convert.ToDouble(firmwareRoot.version);
                         if (num <= Machine_info.software_version)
