@@ -201,10 +201,10 @@ namespace ChargeMaster3
                 }
             }
 
-            this.label_Battery.Image = (ChargeMaster3.Language_str.Language_Image.battery_Analyzer_img_02 as Image);
-            this.label_ChargeMain.Image = (ChargeMaster3.Language_str.Language_Image.charge_img_01 as Image);
-            this.label_SystemMain.Image = (ChargeMaster3.Language_str.Language_Image.system_img_01 as Image);
-            this.label_HelpMain.Image = (ChargeMaster3.Language_str.Language_Image.help_img_01 as Image);
+            this.label_Battery.Image = ChargeMaster3.Language_str.Language_Image.battery_Analyzer_img_02;
+            this.label_ChargeMain.Image = ChargeMaster3.Language_str.Language_Image.charge_img_01;
+            this.label_SystemMain.Image = ChargeMaster3.Language_str.Language_Image.system_img_01;
+            this.label_HelpMain.Image = ChargeMaster3.Language_str.Language_Image.help_img_01;
             this.Set_Label_USBStatus();
             this.product_pic.Image = null;
             flowLayoutPanel_DeviceStr.Visible = true;
@@ -347,9 +347,9 @@ namespace ChargeMaster3
             this.ChargeMainChecked = true;
             this.SystemMainChecked = false;
             this.HelpMainChecked = false;
-            this.label_ChargeMain.Image = (ChargeMaster3.Language_str.Language_Image.charge_img_02 as Image);
-            this.label_SystemMain.Image = (ChargeMaster3.Language_str.Language_Image.system_img_01 as Image);
-            this.label_HelpMain.Image = (ChargeMaster3.Language_str.Language_Image.help_img_01 as Image);
+            this.label_ChargeMain.Image = ChargeMaster3.Language_str.Language_Image.charge_img_02;
+            this.label_SystemMain.Image = ChargeMaster3.Language_str.Language_Image.system_img_01;
+            this.label_HelpMain.Image = ChargeMaster3.Language_str.Language_Image.help_img_01;
             this.label_ChargeMain.BorderStyle = BorderStyle.Fixed3D;
             this.label_SystemMain.BorderStyle = BorderStyle.None;
             this.label_HelpMain.BorderStyle = BorderStyle.None;
@@ -1678,15 +1678,15 @@ namespace ChargeMaster3
                             case OEM_Item.WELMERA:
                                 if ((int)Machine_info.Discharge_version == 2)
                                 {
-                                    this.product_pic.Image = ResourceImage.WELMERA_T1000_BD380 as Image;
+                                    this.product_pic.Image = ResourceImage.WELMERA_T1000_BD380;
                                 }
                                 else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
-                                    this.product_pic.Image = ResourceImage.WELMERA_T1000_BD350 as Image;
+                                    this.product_pic.Image = ResourceImage.WELMERA_T1000_BD350;
                                 }
                                 else
                                 {
-                                    this.product_pic.Image = ResourceImage.WELMERA_T1000_BD380 as Image;
+                                    this.product_pic.Image = ResourceImage.WELMERA_T1000_BD380;
                                 }
 
                                 ChargeData.disCharge_name = "Discharger";
@@ -1694,34 +1694,34 @@ namespace ChargeMaster3
                             case OEM_Item.Valdania_JP:
                                 if ((int)Machine_info.Discharge_version == 2)
                                 {
-                                    this.product_pic.Image = ResourceImage.HJ_T1000_AD380 as Image;
+                                    this.product_pic.Image = ResourceImage.HJ_T1000_AD380;
                                     ChargeData.disCharge_name = "AD380";
                                 }
                                 else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
-                                    this.product_pic.Image = ResourceImage.Valdania_JP_V1000_AD350 as Image;
+                                    this.product_pic.Image = ResourceImage.Valdania_JP_V1000_AD350;
                                     ChargeData.disCharge_name = "AD350";
                                 }
                                 else
                                 {
-                                    this.product_pic.Image = ResourceImage.HJ_T1000_AD380 as Image;
+                                    this.product_pic.Image = ResourceImage.HJ_T1000_AD380;
                                     ChargeData.disCharge_name = "AD380";
                                 }
                                 break;
                             case OEM_Item.Valdania_US:
                                 if ((int)Machine_info.Discharge_version == 2)
                                 {
-                                    this.product_pic.Image = ResourceImage.HM_1000_AD380 as Image;
+                                    this.product_pic.Image = ResourceImage.HM_1000_AD380;
                                     ChargeData.disCharge_name = "AD380";
                                 }
                                 else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
-                                    this.product_pic.Image = ResourceImage.Valdania_US_1000_350 as Image;
+                                    this.product_pic.Image = ResourceImage.Valdania_US_1000_350;
                                     ChargeData.disCharge_name = "AD350";
                                 }
                                 else
                                 {
-                                    this.product_pic.Image = ResourceImage.HM_1000_AD380 as Image;
+                                    this.product_pic.Image = ResourceImage.HM_1000_AD380;
                                     ChargeData.disCharge_name = "AD380";
                                 }
                                 break;
@@ -1735,15 +1735,15 @@ namespace ChargeMaster3
                             case OEM_Item.WELMERA:
                                 if ((int)Machine_info.Discharge_version == 2)
                                 {
-                                    this.product_pic.Image = ResourceImage.WELMERA_D200_BD380 as Image;
+                                    this.product_pic.Image = ResourceImage.WELMERA_D200_BD380;
                                 }
                                 else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
-                                    this.product_pic.Image = ResourceImage.WELMERA_D200_BD350 as Image;
+                                    this.product_pic.Image = ResourceImage.WELMERA_D200_BD350;
                                 }
                                 else
                                 {
-                                    this.product_pic.Image = ResourceImage.WELMERA_D200_BD380 as Image;
+                                    this.product_pic.Image = ResourceImage.WELMERA_D200_BD380;
                                 }
 
                                 ChargeData.disCharge_name = "Discharger";
@@ -1751,34 +1751,34 @@ namespace ChargeMaster3
                             case OEM_Item.Valdania_JP:
                                 if ((int)Machine_info.Discharge_version == 2)
                                 {
-                                    this.product_pic.Image = ResourceImage.HJ_X2_AC_PLUS_800_AD380 as Image;
+                                    this.product_pic.Image = ResourceImage.HJ_X2_AC_PLUS_800_AD380;
                                     ChargeData.disCharge_name = "AD380";
                                 }
                                 else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
-                                    this.product_pic.Image = ResourceImage.Valdania_JP_D260_AD350 as Image;
+                                    this.product_pic.Image = ResourceImage.Valdania_JP_D260_AD350;
                                     ChargeData.disCharge_name = "AD350";
                                 }
                                 else
                                 {
-                                    this.product_pic.Image = ResourceImage.HJ_X2_AC_PLUS_800_AD380 as Image;
+                                    this.product_pic.Image = ResourceImage.HJ_X2_AC_PLUS_800_AD380;
                                     ChargeData.disCharge_name = "AD380";
                                 }
                                 break;
                             case OEM_Item.Valdania_US:
                                 if ((int)Machine_info.Discharge_version == 2)
                                 {
-                                    this.product_pic.Image = ResourceImage.HM_RDX2_800_AD380 as Image;
+                                    this.product_pic.Image = ResourceImage.HM_RDX2_800_AD380;
                                     ChargeData.disCharge_name = "AD380";
                                 }
                                 else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
-                                    this.product_pic.Image = ResourceImage.Valdania_US_RDX2_800_AD350 as Image;
+                                    this.product_pic.Image = ResourceImage.Valdania_US_RDX2_800_AD350;
                                     ChargeData.disCharge_name = "AD350";
                                 }
                                 else
                                 {
-                                    this.product_pic.Image = ResourceImage.HM_RDX2_800_AD380 as Image;
+                                    this.product_pic.Image = ResourceImage.HM_RDX2_800_AD380;
                                     ChargeData.disCharge_name = "AD380";
                                 }
                                 break;
@@ -1792,15 +1792,15 @@ namespace ChargeMaster3
                             case OEM_Item.WELMERA:
                                 if ((int)Machine_info.Discharge_version == 2)
                                 {
-                                    this.product_pic.Image = ResourceImage.No_Image as Image;
+                                    this.product_pic.Image = ResourceImage.No_Image;
                                 }
                                 else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
-                                    this.product_pic.Image = ResourceImage.No_Image as Image;
+                                    this.product_pic.Image = ResourceImage.No_Image;
                                 }
                                 else
                                 {
-                                    this.product_pic.Image = ResourceImage.No_Image as Image;
+                                    this.product_pic.Image = ResourceImage.No_Image;
                                 }
                                 ChargeData.disCharge_name = "Discharger";
                                 break;
@@ -1817,15 +1817,15 @@ namespace ChargeMaster3
                             case OEM_Item.WELMERA:
                                 if ((int)Machine_info.Discharge_version == 2)
                                 {
-                                    this.product_pic.Image = ResourceImage.GF_100203_GSD350C as Image;
+                                    this.product_pic.Image = ResourceImage.GF_100203_GSD350C;
                                 }
                                 else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                 {
-                                    this.product_pic.Image = ResourceImage.GF_100203_GSD350C as Image;
+                                    this.product_pic.Image = ResourceImage.GF_100203_GSD350C;
                                 }
                                 else
                                 {
-                                    this.product_pic.Image = ResourceImage.GF_100203_GSD350C as Image;
+                                    this.product_pic.Image = ResourceImage.GF_100203_GSD350C;
                                 }
 
                                 ChargeData.disCharge_name = "Discharger";
@@ -1834,7 +1834,7 @@ namespace ChargeMaster3
                             case OEM_Item.Valdania_US:
                                 break;
                             case OEM_Item.Selvavo:
-                                this.product_pic.Image = ResourceImage.GF_100203_GSD350C as Image;
+                                this.product_pic.Image = ResourceImage.GF_100203_GSD350C;
                                 ChargeData.disCharge_name = "GSD350C";
                                 break;
                             default:
@@ -1849,15 +1849,15 @@ namespace ChargeMaster3
                                 {
                                     if ((int)Machine_info.Discharge_version == 2)
                                     {
-                                        this.product_pic.Image = ResourceImage.YO_100222_YZ_114PLUS_Photo as Image;
+                                        this.product_pic.Image = ResourceImage.YO_100222_YZ_114PLUS_Photo;
                                     }
                                     else if ((int)Machine_info.Discharge_version == 1 || (int)Machine_info.Discharge_version == 17)
                                     {
-                                        this.product_pic.Image = ResourceImage.YO_100222_YZ_114PLUS_Photo as Image;
+                                        this.product_pic.Image = ResourceImage.YO_100222_YZ_114PLUS_Photo;
                                     }
                                     else
                                     {
-                                        this.product_pic.Image = ResourceImage.YO_100222_YZ_114PLUS_Photo as Image;
+                                        this.product_pic.Image = ResourceImage.YO_100222_YZ_114PLUS_Photo;
                                     }
 
                                     ChargeData.disCharge_name = "Discharger";
@@ -1883,13 +1883,13 @@ namespace ChargeMaster3
                     switch (OEM_Info.oem)
                     {
                         case OEM_Item.WELMERA:
-                            this.product_pic.Image = ResourceImage.WELMERA_T1000 as Image;
+                            this.product_pic.Image = ResourceImage.WELMERA_T1000;
                             break;
                         case OEM_Item.Valdania_JP:
-                            this.product_pic.Image = ResourceImage.Valdania_JP_V1000 as Image;
+                            this.product_pic.Image = ResourceImage.Valdania_JP_V1000;
                             break;
                         case OEM_Item.Valdania_US:
-                            this.product_pic.Image = ResourceImage.Valdania_US_1000 as Image;
+                            this.product_pic.Image = ResourceImage.Valdania_US_1000;
                             break;
                         default:
                             break;
@@ -1901,13 +1901,13 @@ namespace ChargeMaster3
                     switch (OEM_Info.oem)
                     {
                         case OEM_Item.WELMERA:
-                            this.product_pic.Image = ResourceImage.WELMERA_D200 as Image;
+                            this.product_pic.Image = ResourceImage.WELMERA_D200;
                             break;
                         case OEM_Item.Valdania_JP:
-                            this.product_pic.Image = ResourceImage.Valdania_JP_D260 as Image;
+                            this.product_pic.Image = ResourceImage.Valdania_JP_D260;
                             break;
                         case OEM_Item.Valdania_US:
-                            this.product_pic.Image = ResourceImage.HM_US_100196 as Image;
+                            this.product_pic.Image = ResourceImage.HM_US_100196;
                             break;
                         default:
                             break;
@@ -1918,7 +1918,7 @@ namespace ChargeMaster3
                     switch (OEM_Info.oem)
                     {
                         case OEM_Item.WELMERA:
-                            this.product_pic.Image = ResourceImage.No_Image as Image;
+                            this.product_pic.Image = ResourceImage.No_Image;
                             break;
                         case OEM_Item.Valdania_JP:
                         case OEM_Item.Valdania_US:
@@ -1932,13 +1932,13 @@ namespace ChargeMaster3
                     switch (OEM_Info.oem)
                     {
                         case OEM_Item.WELMERA:
-                            this.product_pic.Image = ResourceImage.GF100203 as Image;
+                            this.product_pic.Image = ResourceImage.GF100203;
                             break;
                         case OEM_Item.Valdania_JP:
                         case OEM_Item.Valdania_US:
                             break;
                         case OEM_Item.Selvavo:
-                            this.product_pic.Image = ResourceImage.GF100203 as Image;
+                            this.product_pic.Image = ResourceImage.GF100203;
                             break;
                         default:
                             break;
@@ -1951,7 +1951,7 @@ namespace ChargeMaster3
                         case OEM_Item.WELMERA:
                             if (Machine_info.customer_id == 0X2D)
                             {
-                                this.product_pic.Image = ResourceImage.YO_100222_YZ_114PLUS_Photo as Image;
+                                this.product_pic.Image = ResourceImage.YO_100222_YZ_114PLUS_Photo;
                             }
                             break;
                         case OEM_Item.Valdania_JP:
@@ -2076,20 +2076,20 @@ namespace ChargeMaster3
                     switch (OEM_Info.oem)
                     {
                         case OEM_Item.WELMERA:
-                            this.product_pic.Image = (ResourceImage.WELMERA_T1000 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.WELMERA_T1000_Maestro as Image);
+                            this.product_pic.Image = ResourceImage.WELMERA_T1000;
+                            this.pictureBox_MachineType.Image = ResourceImage.WELMERA_T1000_Maestro;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.Valdania_JP:
-                            this.product_pic.Image = (ResourceImage.Valdania_JP_V1000 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.Valdania_JP_X2_AC_PLUS_V1000 as Image);
+                            this.product_pic.Image = ResourceImage.Valdania_JP_V1000;
+                            this.pictureBox_MachineType.Image = ResourceImage.Valdania_JP_X2_AC_PLUS_V1000;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.Valdania_US:
-                            this.product_pic.Image = (ResourceImage.Valdania_US_1000 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.Valdania_US_RDX2_1000 as Image);
+                            this.product_pic.Image = ResourceImage.Valdania_US_1000;
+                            this.pictureBox_MachineType.Image = ResourceImage.Valdania_US_RDX2_1000;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
@@ -2110,20 +2110,20 @@ namespace ChargeMaster3
                     switch (OEM_Info.oem)
                     {
                         case OEM_Item.WELMERA:
-                            this.product_pic.Image = (ResourceImage.WELMERA_D200 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.WELMERA_D200neo as Image);
+                            this.product_pic.Image = ResourceImage.WELMERA_D200;
+                            this.pictureBox_MachineType.Image = ResourceImage.WELMERA_D200neo;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.Valdania_JP:
-                            this.product_pic.Image = (ResourceImage.Valdania_JP_D260 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.Valdania_JP_D260_X2_AC_PLUS_800文字 as Image);
+                            this.product_pic.Image = ResourceImage.Valdania_JP_D260;
+                            this.pictureBox_MachineType.Image = ResourceImage.Valdania_JP_D260_X2_AC_PLUS_800文字;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.Valdania_US:
-                            this.product_pic.Image = (ResourceImage.HM_US_100196 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.Valdania_US_RDX2_800 as Image);
+                            this.product_pic.Image = ResourceImage.HM_US_100196;
+                            this.pictureBox_MachineType.Image = ResourceImage.Valdania_US_RDX2_800;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
@@ -2159,20 +2159,20 @@ namespace ChargeMaster3
                         switch (OEM_Info.oem)
                         {
                             case OEM_Item.WELMERA:
-                                this.product_pic.Image = (ResourceImage.Q200neo图 as Image);
-                                this.pictureBox_MachineType.Image = (ResourceImage.Q200neo as Image);
+                                this.product_pic.Image = ResourceImage.Q200neo图;
+                                this.pictureBox_MachineType.Image = ResourceImage.Q200neo;
                                 this.pictureBox_MachineType.Visible = true;
                                 Machine_info.is_Allowed_Devices = true;
                                 break;
                             case OEM_Item.Valdania_JP:
-                                this.product_pic.Image = (ResourceImage.Valdania_JP_100197_Q200neo as Image);
-                                this.pictureBox_MachineType.Image = (ResourceImage.Valdania_JP_x4acplus400 as Image);
+                                this.product_pic.Image = ResourceImage.Valdania_JP_100197_Q200neo;
+                                this.pictureBox_MachineType.Image = ResourceImage.Valdania_JP_x4acplus400;
                                 this.pictureBox_MachineType.Visible = true;
                                 Machine_info.is_Allowed_Devices = true;
                                 break;
                             case OEM_Item.Valdania_US:
-                                this.product_pic.Image = (ResourceImage.HM_US_100197 as Image);
-                                this.pictureBox_MachineType.Image = (ResourceImage.Valdania_US_RDX4 as Image);
+                                this.product_pic.Image = ResourceImage.HM_US_100197;
+                                this.pictureBox_MachineType.Image = ResourceImage.Valdania_US_RDX4;
                                 this.pictureBox_MachineType.Visible = true;
                                 Machine_info.is_Allowed_Devices = true;
                                 break;
@@ -2193,20 +2193,20 @@ namespace ChargeMaster3
                     switch (OEM_Info.oem)
                     {
                         case OEM_Item.WELMERA:
-                            this.product_pic.Image = (ResourceImage.WELMERA_D100neo图 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.WELMERA_D100neo as Image);
+                            this.product_pic.Image = ResourceImage.WELMERA_D100neo图;
+                            this.pictureBox_MachineType.Image = ResourceImage.WELMERA_D100neo;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.Valdania_JP:
-                            this.product_pic.Image = (ResourceImage.HJ_100199 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.HJ_X2AC_PLUS_200 as Image);
+                            this.product_pic.Image = ResourceImage.HJ_100199;
+                            this.pictureBox_MachineType.Image = ResourceImage.HJ_X2AC_PLUS_200;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.Valdania_US:
-                            this.product_pic.Image = (ResourceImage.HM_US_100199 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.Valdania_US_RDX2_200 as Image);
+                            this.product_pic.Image = ResourceImage.HM_US_100199;
+                            this.pictureBox_MachineType.Image = ResourceImage.Valdania_US_RDX2_200;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
@@ -2227,20 +2227,20 @@ namespace ChargeMaster3
                     switch (OEM_Info.oem)
                     {
                         case OEM_Item.WELMERA:
-                            this.product_pic.Image = (ResourceImage.SK100202_S100neo as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.S100neo as Image);
+                            this.product_pic.Image = ResourceImage.SK100202_S100neo;
+                            this.pictureBox_MachineType.Image = ResourceImage.S100neo;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.Valdania_JP:
-                            this.product_pic.Image = (ResourceImage.HJ_100202 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.HJ_100202_X1ACplus_4 as Image);
+                            this.product_pic.Image = ResourceImage.HJ_100202;
+                            this.pictureBox_MachineType.Image = ResourceImage.HJ_100202_X1ACplus_4;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.Valdania_US:
-                            this.product_pic.Image = (ResourceImage.HM_100202 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.HM_100202_RDX1_200 as Image);
+                            this.product_pic.Image = ResourceImage.HM_100202;
+                            this.pictureBox_MachineType.Image = ResourceImage.HM_100202_RDX1_200;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
@@ -2260,8 +2260,8 @@ namespace ChargeMaster3
                     switch (OEM_Info.oem)
                     {
                         case OEM_Item.WELMERA:
-                            this.product_pic.Image = (ResourceImage.WELMERA_D200 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.WELMERA_D200neo as Image);
+                            this.product_pic.Image = ResourceImage.WELMERA_D200;
+                            this.pictureBox_MachineType.Image = ResourceImage.WELMERA_D200neo;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
@@ -2276,8 +2276,8 @@ namespace ChargeMaster3
                             MessageBox.Show(Language_String.unknow_device, "Error");
                             break;
                         case OEM_Item.Selvavo:
-                            this.product_pic.Image = (ResourceImage.GF100203 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.GF_GMA6800SP as Image);
+                            this.product_pic.Image = ResourceImage.GF100203;
+                            this.pictureBox_MachineType.Image = ResourceImage.GF_GMA6800SP;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
@@ -2293,8 +2293,8 @@ namespace ChargeMaster3
                     switch (OEM_Info.oem)
                     {
                         case OEM_Item.WELMERA:
-                            this.product_pic.Image = (ResourceImage.GF_100213 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.GF_100213GMA620MP as Image);
+                            this.product_pic.Image = ResourceImage.GF_100213;
+                            this.pictureBox_MachineType.Image = ResourceImage.GF_100213GMA620MP;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
@@ -2309,14 +2309,14 @@ namespace ChargeMaster3
                             MessageBox.Show(Language_String.unknow_device, "Error");
                             break;
                         case OEM_Item.Selvavo:
-                            this.product_pic.Image = (ResourceImage.GF_100213 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.GF_100213GMA620MP as Image);
+                            this.product_pic.Image = ResourceImage.GF_100213;
+                            this.pictureBox_MachineType.Image = ResourceImage.GF_100213GMA620MP;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
                         case OEM_Item.OL:
-                            this.product_pic.Image = (ResourceImage.OL_100213 as Image);
-                            this.pictureBox_MachineType.Image = (ResourceImage.OL_RC_S100neo as Image);
+                            this.product_pic.Image = ResourceImage.OL_100213;
+                            this.pictureBox_MachineType.Image = ResourceImage.OL_RC_S100neo;
                             this.pictureBox_MachineType.Visible = true;
                             Machine_info.is_Allowed_Devices = true;
                             break;
@@ -2328,8 +2328,8 @@ namespace ChargeMaster3
                         case OEM_Item.WELMERA:
                             if (Machine_info.customer_id == 0X2D)
                             {
-                                this.product_pic.Image = ResourceImage.YO_100222_YZ_114PLUS_Photo as Image;
-                                this.pictureBox_MachineType.Image = ResourceImage.YO_100222_YZ_114PLUS_Name as Image;
+                                this.product_pic.Image = ResourceImage.YO_100222_YZ_114PLUS_Photo;
+                                this.pictureBox_MachineType.Image = ResourceImage.YO_100222_YZ_114PLUS_Name;
                                 this.pictureBox_MachineType.Visible = true;
                                 Machine_info.is_Allowed_Devices = true;
                             }
@@ -2441,7 +2441,7 @@ namespace ChargeMaster3
                 Size = manForm_size;
                 CenterToScreen();
                 this.sysForm.tableLayoutPanel_firmware.Location = new Point(567, 203);
-                this.sysForm.BackgroundImage = ResourceImage.sysFormBackgroundImage as Image;
+                this.sysForm.BackgroundImage = ResourceImage.sysFormBackgroundImage;
                 this.sysForm.BackColor = Color.Gainsboro;
 
                 this.label_usbstate.Location = new Point(0, Height - label_usbstate.Height);
@@ -2609,10 +2609,10 @@ namespace ChargeMaster3
                     this.BatteryAnalyzerChecked = false;
                     this.SystemMainChecked = false;
                     this.HelpMainChecked = false;
-                    this.label_ChargeMain.Image = (ChargeMaster3.Language_str.Language_Image.charge_img_02 as Image);
-                    this.label_Battery.Image = (ChargeMaster3.Language_str.Language_Image.battery_Analyzer_img_01 as Image);
-                    this.label_SystemMain.Image = (ChargeMaster3.Language_str.Language_Image.system_img_01 as Image);
-                    this.label_HelpMain.Image = (ChargeMaster3.Language_str.Language_Image.help_img_01 as Image);
+                    this.label_ChargeMain.Image = ChargeMaster3.Language_str.Language_Image.charge_img_02;
+                    this.label_Battery.Image = ChargeMaster3.Language_str.Language_Image.battery_Analyzer_img_01;
+                    this.label_SystemMain.Image = ChargeMaster3.Language_str.Language_Image.system_img_01;
+                    this.label_HelpMain.Image = ChargeMaster3.Language_str.Language_Image.help_img_01;
                     this.label_ChargeMain.BorderStyle = BorderStyle.Fixed3D;
                     this.label_Battery.BorderStyle = BorderStyle.None;
                     this.label_SystemMain.BorderStyle = BorderStyle.None;
@@ -2637,10 +2637,10 @@ namespace ChargeMaster3
                 this.BatteryAnalyzerChecked = false;
                 this.SystemMainChecked = true;
                 this.HelpMainChecked = false;
-                this.label_ChargeMain.Image = (ChargeMaster3.Language_str.Language_Image.charge_img_01 as Image);
-                this.label_Battery.Image = (ChargeMaster3.Language_str.Language_Image.battery_Analyzer_img_01 as Image);
-                this.label_SystemMain.Image = (ChargeMaster3.Language_str.Language_Image.system_img_02 as Image);
-                this.label_HelpMain.Image = (ChargeMaster3.Language_str.Language_Image.help_img_01 as Image);
+                this.label_ChargeMain.Image = ChargeMaster3.Language_str.Language_Image.charge_img_01;
+                this.label_Battery.Image = ChargeMaster3.Language_str.Language_Image.battery_Analyzer_img_01;
+                this.label_SystemMain.Image = ChargeMaster3.Language_str.Language_Image.system_img_02;
+                this.label_HelpMain.Image = ChargeMaster3.Language_str.Language_Image.help_img_01;
                 this.label_ChargeMain.BorderStyle = BorderStyle.None;
                 this.label_Battery.BorderStyle = BorderStyle.None;
                 this.label_SystemMain.BorderStyle = BorderStyle.Fixed3D;
@@ -2661,10 +2661,10 @@ namespace ChargeMaster3
                 this.BatteryAnalyzerChecked = false;
                 this.SystemMainChecked = false;
                 this.HelpMainChecked = true;
-                this.label_ChargeMain.Image = (ChargeMaster3.Language_str.Language_Image.charge_img_01 as Image);
-                this.label_Battery.Image = (ChargeMaster3.Language_str.Language_Image.battery_Analyzer_img_01 as Image);
-                this.label_SystemMain.Image = (ChargeMaster3.Language_str.Language_Image.system_img_01 as Image);
-                this.label_HelpMain.Image = (ChargeMaster3.Language_str.Language_Image.help_img_02 as Image);
+                this.label_ChargeMain.Image = ChargeMaster3.Language_str.Language_Image.charge_img_01;
+                this.label_Battery.Image = ChargeMaster3.Language_str.Language_Image.battery_Analyzer_img_01;
+                this.label_SystemMain.Image = ChargeMaster3.Language_str.Language_Image.system_img_01;
+                this.label_HelpMain.Image = ChargeMaster3.Language_str.Language_Image.help_img_02;
                 this.label_ChargeMain.BorderStyle = BorderStyle.None;
                 this.label_Battery.BorderStyle = BorderStyle.None;
                 this.label_SystemMain.BorderStyle = BorderStyle.None;
@@ -2680,7 +2680,7 @@ namespace ChargeMaster3
         {
             if (!this.ChargeMainChecked)
             {
-                this.label_ChargeMain.Image = (ChargeMaster3.Language_str.Language_Image.charge_img_02 as Image);
+                this.label_ChargeMain.Image = ChargeMaster3.Language_str.Language_Image.charge_img_02;
             }
         }
 
@@ -2688,7 +2688,7 @@ namespace ChargeMaster3
         {
             if (!this.ChargeMainChecked)
             {
-                this.label_ChargeMain.Image = (ChargeMaster3.Language_str.Language_Image.charge_img_01 as Image);
+                this.label_ChargeMain.Image = ChargeMaster3.Language_str.Language_Image.charge_img_01;
             }
         }
 
@@ -2696,7 +2696,7 @@ namespace ChargeMaster3
         {
             if (!this.SystemMainChecked)
             {
-                this.label_SystemMain.Image = (ChargeMaster3.Language_str.Language_Image.system_img_02 as Image);
+                this.label_SystemMain.Image = ChargeMaster3.Language_str.Language_Image.system_img_02;
             }
         }
 
@@ -2704,7 +2704,7 @@ namespace ChargeMaster3
         {
             if (!this.SystemMainChecked)
             {
-                this.label_SystemMain.Image = (ChargeMaster3.Language_str.Language_Image.system_img_01 as Image);
+                this.label_SystemMain.Image = ChargeMaster3.Language_str.Language_Image.system_img_01;
             }
         }
 
@@ -2712,7 +2712,7 @@ namespace ChargeMaster3
         {
             if (!this.HelpMainChecked)
             {
-                this.label_HelpMain.Image = (ChargeMaster3.Language_str.Language_Image.help_img_02 as Image);
+                this.label_HelpMain.Image = ChargeMaster3.Language_str.Language_Image.help_img_02;
             }
         }
 
@@ -2720,7 +2720,7 @@ namespace ChargeMaster3
         {
             if (!this.HelpMainChecked)
             {
-                this.label_HelpMain.Image = (ChargeMaster3.Language_str.Language_Image.help_img_01 as Image);
+                this.label_HelpMain.Image = ChargeMaster3.Language_str.Language_Image.help_img_01;
             }
         }
 
@@ -2806,10 +2806,10 @@ namespace ChargeMaster3
                 this.BatteryAnalyzerChecked = true;
                 this.SystemMainChecked = false;
                 this.HelpMainChecked = false;
-                this.label_ChargeMain.Image = (ChargeMaster3.Language_str.Language_Image.charge_img_01 as Image);
-                this.label_Battery.Image = (ChargeMaster3.Language_str.Language_Image.battery_Analyzer_img_02 as Image);
-                this.label_SystemMain.Image = (ChargeMaster3.Language_str.Language_Image.system_img_01 as Image);
-                this.label_HelpMain.Image = (ChargeMaster3.Language_str.Language_Image.help_img_01 as Image);
+                this.label_ChargeMain.Image = ChargeMaster3.Language_str.Language_Image.charge_img_01;
+                this.label_Battery.Image = ChargeMaster3.Language_str.Language_Image.battery_Analyzer_img_02;
+                this.label_SystemMain.Image = ChargeMaster3.Language_str.Language_Image.system_img_01;
+                this.label_HelpMain.Image = ChargeMaster3.Language_str.Language_Image.help_img_01;
                 this.label_ChargeMain.BorderStyle = BorderStyle.None;
                 this.label_Battery.BorderStyle = BorderStyle.Fixed3D;
                 this.label_SystemMain.BorderStyle = BorderStyle.None;
@@ -2882,54 +2882,54 @@ namespace ChargeMaster3
                     DeviceDifferences.version = "1.50.E202";
                     pageHeader1.Text = "Charger Master";
                     this.Text = pageHeader1.Text;
-                    label_logo.Image = ResourceImage.WELMERA_Logo_01 as Image;
-                    this.Icon = ResourceImage.Charger_Master_256 as Icon;
+                    label_logo.Image = ResourceImage.WELMERA_Logo_01;
+                    this.Icon = ResourceImage.Charger_Master_256;
                     DeviceDifferences.url_str = "http://www.maker.example";
-                    DeviceDifferences.logoImg_01 = ResourceImage.WELMERA_Logo_01 as Image;
-                    DeviceDifferences.logoImg_02 = ResourceImage.WELMERA_Logo_02 as Image;
+                    DeviceDifferences.logoImg_01 = ResourceImage.WELMERA_Logo_01;
+                    DeviceDifferences.logoImg_02 = ResourceImage.WELMERA_Logo_02;
                     break;
                 case OEM_Item.Valdania_JP:
                     DeviceDifferences.version = "1.21";
                     pageHeader1.Text = "Valdania Charge Master";
                     this.Text = pageHeader1.Text;
-                    label_logo.Image = ResourceImage.Valdania_logo_01 as Image;
-                    this.Icon = ResourceImage.ValdaniaJP_charger_master_256 as Icon;
+                    label_logo.Image = ResourceImage.Valdania_logo_01;
+                    this.Icon = ResourceImage.ValdaniaJP_charger_master_256;
                     this.ForceUpdataProgram(21, DeviceDifferences.version);
                     DeviceDifferences.url_str = "https://jp.partner-one.example";
-                    DeviceDifferences.logoImg_01 = ResourceImage.Valdania_logo_01 as Image;
-                    DeviceDifferences.logoImg_02 = ResourceImage.Valdania_logo_02 as Image;
+                    DeviceDifferences.logoImg_01 = ResourceImage.Valdania_logo_01;
+                    DeviceDifferences.logoImg_02 = ResourceImage.Valdania_logo_02;
                     break;
                 case OEM_Item.Valdania_US:
                     DeviceDifferences.version = "1.15";
                     pageHeader1.Text = "Charge Manager";
                     this.Text = pageHeader1.Text;
-                    label_logo.Image = ResourceImage.Valdania_logo_01 as Image;
-                    this.Icon = ResourceImage.ValdaniaUS_ChargeMaster_256 as Icon;
+                    label_logo.Image = ResourceImage.Valdania_logo_01;
+                    this.Icon = ResourceImage.ValdaniaUS_ChargeMaster_256;
                     this.ForceUpdataProgram(22, DeviceDifferences.version);
                     DeviceDifferences.url_str = "https://www.partner-one.example";
-                    DeviceDifferences.logoImg_01 = ResourceImage.Valdania_logo_01 as Image;
-                    DeviceDifferences.logoImg_02 = ResourceImage.Valdania_logo_02 as Image;
+                    DeviceDifferences.logoImg_01 = ResourceImage.Valdania_logo_01;
+                    DeviceDifferences.logoImg_02 = ResourceImage.Valdania_logo_02;
                     break;
                 case OEM_Item.Selvavo:
                     DeviceDifferences.version = "1.06";
                     pageHeader1.Text = "Cell Analyzer";
                     this.Text = pageHeader1.Text;
-                    label_logo.Image = ResourceImage.Selvavo_Logo_01 as Image;
-                    this.Icon = ResourceImage.Selvavo_icon_256 as Icon;
+                    label_logo.Image = ResourceImage.Selvavo_Logo_01;
+                    this.Icon = ResourceImage.Selvavo_icon_256;
                     this.ForceUpdataProgram(23, DeviceDifferences.version);
                     DeviceDifferences.url_str = "https://www.partner-two.example/";
-                    DeviceDifferences.logoImg_01 = ResourceImage.Selvavo_Logo_01 as Image;
-                    DeviceDifferences.logoImg_02 = ResourceImage.Selvavo_Logo_02 as Image;
+                    DeviceDifferences.logoImg_01 = ResourceImage.Selvavo_Logo_01;
+                    DeviceDifferences.logoImg_02 = ResourceImage.Selvavo_Logo_02;
                     break;
                 case OEM_Item.OL:
                     DeviceDifferences.version = "1.02";
                     pageHeader1.Text = "Charge Manager";
                     this.Text = pageHeader1.Text;
-                    label_logo.Image = ResourceImage.OL_Logo_01 as Image;
-                    this.Icon = ResourceImage.OL_Icon_256 as Icon;
+                    label_logo.Image = ResourceImage.OL_Logo_01;
+                    this.Icon = ResourceImage.OL_Icon_256;
                     DeviceDifferences.url_str = "https://partner-three.example/";
-                    DeviceDifferences.logoImg_01 = ResourceImage.OL_Logo_01 as Image;
-                    DeviceDifferences.logoImg_02 = ResourceImage.OL_Logo_02 as Image;
+                    DeviceDifferences.logoImg_01 = ResourceImage.OL_Logo_01;
+                    DeviceDifferences.logoImg_02 = ResourceImage.OL_Logo_02;
                     break;
             }
 
@@ -3111,16 +3111,16 @@ namespace ChargeMaster3
         {
             if (ChargeMaster3.Language_str.Language_Set.setLanguageFlag)
             {
-                this.label_Battery.Image = (ChargeMaster3.Language_str.Language_Image.battery_Analyzer_img_01 as Image);
-                this.label_SystemMain.Image = (ChargeMaster3.Language_str.Language_Image.system_img_02 as Image);
+                this.label_Battery.Image = ChargeMaster3.Language_str.Language_Image.battery_Analyzer_img_01;
+                this.label_SystemMain.Image = ChargeMaster3.Language_str.Language_Image.system_img_02;
             }
             else
             {
-                this.label_Battery.Image = (ChargeMaster3.Language_str.Language_Image.battery_Analyzer_img_02 as Image);
-                this.label_SystemMain.Image = (ChargeMaster3.Language_str.Language_Image.system_img_01 as Image);
+                this.label_Battery.Image = ChargeMaster3.Language_str.Language_Image.battery_Analyzer_img_02;
+                this.label_SystemMain.Image = ChargeMaster3.Language_str.Language_Image.system_img_01;
             }
-            this.label_ChargeMain.Image = (ChargeMaster3.Language_str.Language_Image.charge_img_01 as Image);
-            this.label_HelpMain.Image = (ChargeMaster3.Language_str.Language_Image.help_img_01 as Image);
+            this.label_ChargeMain.Image = ChargeMaster3.Language_str.Language_Image.charge_img_01;
+            this.label_HelpMain.Image = ChargeMaster3.Language_str.Language_Image.help_img_01;
 
             this.label_str_title.Text = Language_String.No_device_found_tip;
             this.label_str_1.Text = Language_String.no_dev_tip_1;
@@ -3361,7 +3361,7 @@ namespace ChargeMaster3
             // 
             this.label_HelpMain.BackColor = System.Drawing.Color.Transparent;
             this.label_HelpMain.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.label_HelpMain.Image = ResourceImage.HelpMain_01_EN as Image;
+            this.label_HelpMain.Image = ResourceImage.HelpMain_01_EN;
             resources.ApplyResources(this.label_HelpMain, "label_HelpMain");
             this.label_HelpMain.Name = "label_HelpMain";
             this.label_HelpMain.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label_HelpMain_MouseDown);
@@ -3373,7 +3373,7 @@ namespace ChargeMaster3
             // 
             this.label_SystemMain.BackColor = System.Drawing.Color.Transparent;
             this.label_SystemMain.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.label_SystemMain.Image = ResourceImage.SystemMain_01_EN as Image;
+            this.label_SystemMain.Image = ResourceImage.SystemMain_01_EN;
             resources.ApplyResources(this.label_SystemMain, "label_SystemMain");
             this.label_SystemMain.Name = "label_SystemMain";
             this.label_SystemMain.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label_SystemMain_MouseDown);
@@ -3385,7 +3385,7 @@ namespace ChargeMaster3
             // 
             this.label_ChargeMain.BackColor = System.Drawing.Color.Transparent;
             this.label_ChargeMain.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.label_ChargeMain.Image = ResourceImage.ChargeMain_01_EN as Image;
+            this.label_ChargeMain.Image = ResourceImage.ChargeMain_01_EN;
             resources.ApplyResources(this.label_ChargeMain, "label_ChargeMain");
             this.label_ChargeMain.Name = "label_ChargeMain";
             this.label_ChargeMain.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label_ChargeMain_MouseDown);
@@ -3422,7 +3422,7 @@ namespace ChargeMaster3
             // 
             this.label_Battery.BackColor = System.Drawing.Color.Transparent;
             this.label_Battery.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.label_Battery.Image = ResourceImage.battery_analyzer_02_EN as Image;
+            this.label_Battery.Image = ResourceImage.battery_analyzer_02_EN;
             resources.ApplyResources(this.label_Battery, "label_Battery");
             this.label_Battery.Name = "label_Battery";
             this.label_Battery.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label_Battery_MouseDown);
@@ -3514,7 +3514,7 @@ namespace ChargeMaster3
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.FromArgb(26, 45, 85);
-            this.BackgroundImage = ResourceImage.Main_backIMG as Image;
+            this.BackgroundImage = ResourceImage.Main_backIMG;
             this.Controls.Add(this.pageHeader1);
             this.Controls.Add(this.label_usbstate);
             this.Controls.Add(this.label_HelpMain);
