@@ -909,7 +909,7 @@ namespace ChargeMaster3
                 // Rows 4 and 5 hold negative values such as -6. Skipping them leaves
                 // warning_voltage at its -6m initial values for those indexes.
                 if (x != 4 && x != 5)
-                    DeviceDifferences.warning_voltage[x] = (Decimal)DeviceDifferences.EndCV_list[x][1] / 1000.00m;
+                    DeviceDifferences.warning_voltage[x] = DeviceDifferences.EndCV_list[x][1] / 1000.00m;
             }
 
 

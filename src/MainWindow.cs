@@ -478,7 +478,7 @@ namespace ChargeMaster3
             {
                 for (int i = 0; i < 65; i++)
                 {
-                    this.inPacket[i] = (byte)args.data[i];
+                    this.inPacket[i] = args.data[i];
                 }
                 if (!Firmware_Info.updataFlag)
                 {
@@ -501,11 +501,11 @@ namespace ChargeMaster3
                 int num;
                 if (this.inPacket[1] == 15)
                 {
-                    num = (int)this.inPacket[3];
+                    num = this.inPacket[3];
                 }
                 else
                 {
-                    num = (int)this.inPacket[1];
+                    num = this.inPacket[1];
                 }
                 switch (num)
                 {
@@ -778,15 +778,15 @@ namespace ChargeMaster3
                         byte b = (byte)ChargeData.Mode[Solt];
                         if (value < 4)
                         {
-                            outPacket[num++] = (byte)LIPO_TYPE_MATCH[(int)b];
+                            outPacket[num++] = (byte)LIPO_TYPE_MATCH[b];
                         }
                         else if (value >= 4 && value <= 5)
                         {
-                            outPacket[num++] = (byte)NIMH_TYPE_MATCH[(int)b];
+                            outPacket[num++] = (byte)NIMH_TYPE_MATCH[b];
                         }
                         else
                         {
-                            outPacket[num++] = (byte)(PB_TYPE_MATCH[(int)b].Value);
+                            outPacket[num++] = (byte)(PB_TYPE_MATCH[b].Value);
                         }
                         outPacket[num++] = (byte)(ChargeData.Cur[Solt] / 100 % 256);
                         outPacket[num++] = (byte)(ChargeData.dCur[Solt] / 100 % 256);
@@ -957,7 +957,7 @@ namespace ChargeMaster3
                             ChargeData.soldId, 1);
                     this.bfisrt_packet[ChargeData.soldId] = true;
                     this.yPoint[0] = 0.0;
-                    this.yPoint[1] = (double)this.Voltage[ChargeData.soldId] * 1.0 / 1000.0;
+                    this.yPoint[1] = this.Voltage[ChargeData.soldId] * 1.0 / 1000.0;
                 }
                 else if (ChargeData.StopCharge)
                 {
@@ -987,7 +987,7 @@ namespace ChargeMaster3
                     this.slot_id = 0;
                 }
             }
-            else if ((int)ChargeData.sendCmdStatus == 3)
+            else if (ChargeData.sendCmdStatus == 3)
             {
                 ChargeData.sendCmdStatus = 1;
                 this.UPDate_Send_USB_CMD(96);
@@ -1184,8 +1184,8 @@ namespace ChargeMaster3
                 }
 
 
-                int num = (int)this.inPacket[3];
-                int num2 = (int)this.inPacket[4];
+                int num = this.inPacket[3];
+                int num2 = this.inPacket[4];
                 int num3;
                 if (num2 == 0)
                 {
@@ -1358,37 +1358,37 @@ namespace ChargeMaster3
 
         private void Get_BattAnalyzer_Date(int id)
         {
-            int num = (int)this.inPacket[5];
+            int num = this.inPacket[5];
             ChargeData.bWork[id] = num;
             int num2 = 0;
             if (num == 4)
             {
                 if (this.inPacket[6] > 0)
                 {
-                    num2 = (int)this.inPacket[6];
+                    num2 = this.inPacket[6];
                 }
                 else
                 {
-                    num2 = (int)this.inPacket[7];
+                    num2 = this.inPacket[7];
                 }
             }
             else
             {
-                this.Caps[id] = (int)this.inPacket[6] * 256 + (int)this.inPacket[7];
+                this.Caps[id] = this.inPacket[6] * 256 + this.inPacket[7];
             }
             if (num == 1)
             {
-                this.work_time[id] = (int)this.inPacket[8] * 256 + (int)this.inPacket[9];
+                this.work_time[id] = this.inPacket[8] * 256 + this.inPacket[9];
             }
-            this.Voltage[id] = (int)this.inPacket[10] * 256 + (int)this.inPacket[11];
-            this.Current[id] = (int)this.inPacket[12] * 256 + (int)this.inPacket[13];
-            this.Batt_Tem[id] = (int)this.inPacket[14];
-            this.Sys_Tem[id] = (int)this.inPacket[15];
+            this.Voltage[id] = this.inPacket[10] * 256 + this.inPacket[11];
+            this.Current[id] = this.inPacket[12] * 256 + this.inPacket[13];
+            this.Batt_Tem[id] = this.inPacket[14];
+            this.Sys_Tem[id] = this.inPacket[15];
 
             if (inPacket[2] == 36)
             {
 
-                ChargeData.wh[id] = ((double)((int)this.inPacket[36] * 256 + (int)this.inPacket[37])) / 10.0;
+                ChargeData.wh[id] = (this.inPacket[36] * 256 + this.inPacket[37]) / 10.0;
             }
 
             else if (inPacket[2] == 34)
@@ -1431,20 +1431,20 @@ namespace ChargeMaster3
                 }
                 if (num > 0)
                 {
-                    this.yPoint[0] = (double)this.Current[id] * 1.0 / 1000.0;
-                    this.yPoint[1] = (double)this.Voltage[id] * 1.0 / 1000.0;
-                    this.yPoint[2] = (double)this.Batt_Tem[id];
-                    this.yPoint[3] = (double)this.Caps[id];
+                    this.yPoint[0] = this.Current[id] * 1.0 / 1000.0;
+                    this.yPoint[1] = this.Voltage[id] * 1.0 / 1000.0;
+                    this.yPoint[2] = this.Batt_Tem[id];
+                    this.yPoint[3] = this.Caps[id];
                     if (this.lastTime[id] > this.work_time[id])
                     {
                         this.advTime[id] += this.lastTime[id];
                     }
                     this.disTime[id] = this.work_time[id] + this.advTime[id];
                     this.lastTime[id] = this.work_time[id];
-                    this.battForm.textBox_V.Text = ((double)((double)this.Voltage[id] * 1.0 / 1000.0)).ToString("0.00");
-                    this.battForm.textBox_A.Text = ((double)((double)this.Current[id] * 1.0 / 1000.0)).ToString("0.00");
-                    this.battForm.textBox_W.Text = ((double)((double)this.Voltage[id] * 1.0 / 1000.0 * ((double)this.Current[id] * 1.0 / 1000.0))).ToString("0.00");
-                    this.battForm.textBox_sec.Text = TimeSpan.FromSeconds((double)this.work_time[id]).ToString();
+                    this.battForm.textBox_V.Text = (this.Voltage[id] * 1.0 / 1000.0).ToString("0.00");
+                    this.battForm.textBox_A.Text = (this.Current[id] * 1.0 / 1000.0).ToString("0.00");
+                    this.battForm.textBox_W.Text = (this.Voltage[id] * 1.0 / 1000.0 * (this.Current[id] * 1.0 / 1000.0)).ToString("0.00");
+                    this.battForm.textBox_sec.Text = TimeSpan.FromSeconds(this.work_time[id]).ToString();
                     double[] array = new double[6];
                     if (ChargeData.Type[id] < 4)
                     {
@@ -1464,7 +1464,7 @@ namespace ChargeMaster3
                         array3[5] = this.battForm.label_C6;
                         for (int i = 0; i < 6; i++)
                         {
-                            ChargeData.vCell[id, i] = (int)this.inPacket[i * 2 + 18] * 256 + (int)this.inPacket[i * 2 + 19];
+                            ChargeData.vCell[id, i] = this.inPacket[i * 2 + 18] * 256 + this.inPacket[i * 2 + 19];
                             if (ChargeData.vCell[id, i] < 2500)
                             {
                                 ChargeData.vCell[id, i] = 0;
@@ -1510,7 +1510,7 @@ namespace ChargeMaster3
                 {
                     if (ChargeData.vCell[i, j] > 2500)
                     {
-                        this.label_slot1_cells[j].Text = Language_String.cell_capital.Replace("%d", (j + 1).ToString()) + (((double)ChargeData.vCell[i, j]) / 1000.0).ToString(" 0.00") + "V";
+                        this.label_slot1_cells[j].Text = Language_String.cell_capital.Replace("%d", (j + 1).ToString()) + (ChargeData.vCell[i, j] / 1000.0).ToString(" 0.00") + "V";
                         this.label_slot1_cells[j].Visible = true;
                         ChargeData.cells_num += 1;
                     }
@@ -1529,7 +1529,7 @@ namespace ChargeMaster3
                 {
                     if (ChargeData.vCell[i, j] > 2500)
                     {
-                        this.label_slot2_cells[j].Text = Language_String.cell_capital.Replace("%d", (j + 1).ToString()) + (((double)ChargeData.vCell[i, j]) / 1000.0).ToString(" 0.00") + "V";
+                        this.label_slot2_cells[j].Text = Language_String.cell_capital.Replace("%d", (j + 1).ToString()) + (ChargeData.vCell[i, j] / 1000.0).ToString(" 0.00") + "V";
                         this.label_slot2_cells[j].Visible = true;
                     }
                     else
@@ -1547,7 +1547,7 @@ namespace ChargeMaster3
                 {
                     if (ChargeData.vCell[i, j] > 2500)
                     {
-                        this.label_slot3_cells[j].Text = Language_String.cell_capital.Replace("%d", (j + 1).ToString()) + (((double)ChargeData.vCell[i, j]) / 1000.0).ToString(" 0.00") + "V";
+                        this.label_slot3_cells[j].Text = Language_String.cell_capital.Replace("%d", (j + 1).ToString()) + (ChargeData.vCell[i, j] / 1000.0).ToString(" 0.00") + "V";
                         this.label_slot3_cells[j].Visible = true;
                     }
                     else
@@ -1565,7 +1565,7 @@ namespace ChargeMaster3
                 {
                     if (ChargeData.vCell[i, j] > 2500)
                     {
-                        this.label_slot4_cells[j].Text = Language_String.cell_capital.Replace("%d", (j + 1).ToString()) + (((double)ChargeData.vCell[i, j]) / 1000.0).ToString(" 0.00") + "V";
+                        this.label_slot4_cells[j].Text = Language_String.cell_capital.Replace("%d", (j + 1).ToString()) + (ChargeData.vCell[i, j] / 1000.0).ToString(" 0.00") + "V";
                         this.label_slot4_cells[j].Visible = true;
                     }
                     else
@@ -1604,21 +1604,21 @@ namespace ChargeMaster3
 
             if (DeviceDifferences.Discharge_Diver && (inPacket[11] != 0 || inPacket[12] != 0))
             {
-                Machine_info.Discharge_version = (float)inPacket[11] * 1f + (float)inPacket[12] * 1f / 100f;
+                Machine_info.Discharge_version = inPacket[11] * 1f + inPacket[12] * 1f / 100f;
                 this.sysForm.label_Discharger_Ver.Text = Machine_info.Discharge_version.ToString("0.00");
             }
         }
 
         private void Get_System_Data(int i)
         {
-            ChargeData.Sys_RestTime[i] = (int)this.inPacket[5];
-            ChargeData.Sys_bTimeCut[i] = (int)this.inPacket[6];
-            ChargeData.Sys_CutTime[i] = (int)this.inPacket[7] * 256 + (int)this.inPacket[8];
-            ChargeData.Sys_bCapCut[i] = (int)this.inPacket[9];
-            ChargeData.Sys_CutCap[i] = (int)this.inPacket[10] * 256 + (int)this.inPacket[11];
-            ChargeData.Sys_bKeyBeep[i] = (int)this.inPacket[12];
-            ChargeData.Sys_bBuzzer[i] = (int)this.inPacket[13];
-            ChargeData.Sys_DC_Min[i] = (int)this.inPacket[14] * 256 + (int)this.inPacket[15];
+            ChargeData.Sys_RestTime[i] = this.inPacket[5];
+            ChargeData.Sys_bTimeCut[i] = this.inPacket[6];
+            ChargeData.Sys_CutTime[i] = this.inPacket[7] * 256 + this.inPacket[8];
+            ChargeData.Sys_bCapCut[i] = this.inPacket[9];
+            ChargeData.Sys_CutCap[i] = this.inPacket[10] * 256 + this.inPacket[11];
+            ChargeData.Sys_bKeyBeep[i] = this.inPacket[12];
+            ChargeData.Sys_bBuzzer[i] = this.inPacket[13];
+            ChargeData.Sys_DC_Min[i] = this.inPacket[14] * 256 + this.inPacket[15];
             if (this.inPacket[16] == 1)
             {
                 this.SetExternalImage(true);
@@ -1634,10 +1634,10 @@ namespace ChargeMaster3
             }
             else
             {
-                ChargeData.Sys_CutTem[i] = (int)this.inPacket[18];
+                ChargeData.Sys_CutTem[i] = this.inPacket[18];
             }
 
-            this.Voltage[i] = (int)this.inPacket[19] * 256 + (int)this.inPacket[20];
+            this.Voltage[i] = this.inPacket[19] * 256 + this.inPacket[20];
             if (ChargeData.Type[0] < 4 && ChargeData.Mode[0] == 4 && i > 0)
             {
                 this.label_voltage[i].Text = "0.00V";
@@ -1645,7 +1645,7 @@ namespace ChargeMaster3
             }
             else
             {
-                this.label_voltage[i].Text = ((double)this.Voltage[i] * 1.0 / 1000.0).ToString("0.00") + "V";
+                this.label_voltage[i].Text = (this.Voltage[i] * 1.0 / 1000.0).ToString("0.00") + "V";
                 if (this.Voltage[i] < 500)
                 {
                     this.label_voltage[i].ForeColor = Color.Gray;
@@ -1668,7 +1668,7 @@ namespace ChargeMaster3
                     return;
                 }
                 ChargeData.external_Discharge = true;
-                this.battForm.numericUpDown_Current.Maximum = (decimal)(DeviceDifferences.external_disCharge_current_max / 1000);
+                this.battForm.numericUpDown_Current.Maximum = DeviceDifferences.external_disCharge_current_max / 1000;
 
                 switch (Machine_info.core_type)
                 {
@@ -1876,7 +1876,7 @@ namespace ChargeMaster3
             {
                 ChargeData.disCharge_name = "";
                 ChargeData.external_Discharge = false;
-                this.battForm.numericUpDown_Current.Maximum = (decimal)(DeviceDifferences.disCharge_current_max / 1000);
+                this.battForm.numericUpDown_Current.Maximum = DeviceDifferences.disCharge_current_max / 1000;
                 this.sysForm.label_Discharger_Ver.Text = "0.00";
                 if (Machine_info.core_type == "100182")
                 {
@@ -1972,9 +1972,9 @@ namespace ChargeMaster3
             Machine_info.core_type = Encoding.ASCII.GetString(inPacket, 6, 6);
             Machine_info.upgrade_type = inPacket[12];
             Machine_info.is_encrypt = (inPacket[13] == 1);
-            Machine_info.customer_id = (int)inPacket[14] * 256 + (int)inPacket[15];
+            Machine_info.customer_id = inPacket[14] * 256 + inPacket[15];
             Machine_info.language_id = inPacket[16];
-            Machine_info.software_version = (float)inPacket[17] * num + (float)inPacket[18] * num / 100f;
+            Machine_info.software_version = inPacket[17] * num + inPacket[18] * num / 100f;
             Machine_info.hardware_version = inPacket[19];
             Machine_info.reserved = inPacket[20];
             Machine_info.checksum = inPacket[21];
@@ -2019,8 +2019,8 @@ namespace ChargeMaster3
                     break;
             }
             this.sysForm.numeric_cuttem.Enabled = DeviceDifferences.overheat_protection;
-            this.sysForm.numeric_cuttem.Maximum = (decimal)DeviceDifferences.overheat_protection_zoom[1];
-            this.sysForm.numeric_cuttem.Minimum = (decimal)DeviceDifferences.overheat_protection_zoom[0];
+            this.sysForm.numeric_cuttem.Maximum = DeviceDifferences.overheat_protection_zoom[1];
+            this.sysForm.numeric_cuttem.Minimum = DeviceDifferences.overheat_protection_zoom[0];
             this.sysForm.numeric_dc.Maximum = (decimal)DeviceDifferences.DC_Input_Low_Cut_max;
             this.sysForm.numeric_dc.Minimum = (decimal)DeviceDifferences.DC_Input_Low_Cut_mini;
             this.sysForm.numeric_dc.Value = (decimal)DeviceDifferences.DC_Input_Low_Cut;
@@ -2452,25 +2452,25 @@ namespace ChargeMaster3
         private void Get_B6DUO_ChargeInfo(int id)
         {
             bool flag = false;
-            int num = (int)this.inPacket[5];
+            int num = this.inPacket[5];
             ChargeData.bWork[id] = num;
             int num2 = 0;
             if (num == 4)
             {
-                num2 = (int)((this.inPacket[6] > 0) ? (this.inPacket[6]) : (this.inPacket[7]));
+                num2 = (this.inPacket[6] > 0) ? (this.inPacket[6]) : (this.inPacket[7]);
             }
             else
             {
-                this.Caps[id] = (int)this.inPacket[6] * 256 + (int)this.inPacket[7];
+                this.Caps[id] = this.inPacket[6] * 256 + this.inPacket[7];
             }
             if (num == 1)
             {
-                this.work_time[id] = (int)this.inPacket[8] * 256 + (int)this.inPacket[9];
+                this.work_time[id] = this.inPacket[8] * 256 + this.inPacket[9];
             }
-            this.Voltage[id] = (int)this.inPacket[10] * 256 + (int)this.inPacket[11];
-            this.Current[id] = (int)this.inPacket[12] * 256 + (int)this.inPacket[13];
-            this.Batt_Tem[id] = (int)this.inPacket[14];
-            this.Sys_Tem[id] = (int)this.inPacket[15];
+            this.Voltage[id] = this.inPacket[10] * 256 + this.inPacket[11];
+            this.Current[id] = this.inPacket[12] * 256 + this.inPacket[13];
+            this.Batt_Tem[id] = this.inPacket[14];
+            this.Sys_Tem[id] = this.inPacket[15];
 
             if (num2 > 0)
             {
@@ -2507,10 +2507,10 @@ namespace ChargeMaster3
                 }
                 if (num > 0 && num != 2)
                 {
-                    this.yPoint[0] = (double)this.Current[id] * 1.0 / 1000.0;
-                    this.yPoint[1] = (double)this.Voltage[id] * 1.0 / 1000.0;
-                    this.yPoint[2] = (double)this.Batt_Tem[id];
-                    this.yPoint[3] = (double)this.Caps[id];
+                    this.yPoint[0] = this.Current[id] * 1.0 / 1000.0;
+                    this.yPoint[1] = this.Voltage[id] * 1.0 / 1000.0;
+                    this.yPoint[2] = this.Batt_Tem[id];
+                    this.yPoint[3] = this.Caps[id];
                     if (this.lastTime[id] > this.work_time[id])
                     {
                         this.advTime[id] += this.lastTime[id];
@@ -2523,7 +2523,7 @@ namespace ChargeMaster3
                     {
                         for (int i = 0; i < 6; i++)
                         {
-                            ChargeData.vCell[id, i] = (int)this.inPacket[i * 2 + 18] * 256 + (int)this.inPacket[i * 2 + 19];
+                            ChargeData.vCell[id, i] = this.inPacket[i * 2 + 18] * 256 + this.inPacket[i * 2 + 19];
                             if (ChargeData.vCell[id, i] < 2500)
                             {
                                 ChargeData.vCell[id, i] = 0;
@@ -2543,14 +2543,14 @@ namespace ChargeMaster3
                     {
                         this.disTime[id] = this.work_time[id] + this.advTime[id];
                         this.lastTime[id] = this.work_time[id];
-                        this.label_time[id].Text = TimeSpan.FromSeconds((double)this.work_time[id]).ToString();
+                        this.label_time[id].Text = TimeSpan.FromSeconds(this.work_time[id]).ToString();
                         this.label_current[id].Text = (this.Current[id] / 10 / 100.0).ToString("0.00") + "A";
                         this.label_voltage[id].Text = (this.Voltage[id] / 10 / 100.0).ToString("0.00") + "V";
                         this.label_wattage[id].Text = (this.Current[id] * this.Voltage[id] / 1000 / 10 / 100.0).ToString("0.00") + "W";
                         this.label_capacity[id].Text = this.Caps[id].ToString() + "mAh";
                         if (inPacket[2] == 36)
                         {
-                            ChargeData.wh[id] = ((double)((int)this.inPacket[36] * 256 + (int)this.inPacket[37])) / 10.0;
+                            ChargeData.wh[id] = (this.inPacket[36] * 256 + this.inPacket[37]) / 10.0;
                         }
                         else
                         {

@@ -461,8 +461,8 @@ namespace ChargeMaster3
 		/// </summary>
 		private void update_label_current()
 		{
-			this.label_charge_cur.Text = ((float)this.cur / 1000f).ToString("0.0") + "A";
-			this.label_discharge_cur.Text = ((float)this.dcur / 1000f).ToString("0.0") + "A";
+			this.label_charge_cur.Text = (this.cur / 1000f).ToString("0.0") + "A";
+			this.label_discharge_cur.Text = (this.dcur / 1000f).ToString("0.0") + "A";
 		}
 
 		/// <summary>
@@ -477,7 +477,7 @@ namespace ChargeMaster3
 			this.set_type_button_color(this.type);
             
 			this.cells = ChargeData.Cells[slot];
-			if ((decimal)this.cells > this.numericUpDown3.Maximum)
+			if (this.cells > this.numericUpDown3.Maximum)
 			{
 				this.cells = (int)this.numericUpDown3.Maximum;
 			}
@@ -790,17 +790,17 @@ namespace ChargeMaster3
 					// Bounds are widened to ±100 V first so the stored default can be written
 					// before the real minimum and maximum narrow around it. Storage cutoffs step
 					// by 0.01 V; other end voltages step by 0.1 V.
-					this.numeric_enddv.Value = (decimal)DeviceDifferences.Storage_Cutoff_Vol[this.type][1] / 1000m;
-					this.numeric_enddv.Maximum = (decimal)DeviceDifferences.Storage_Cutoff_Vol[this.type][2] / 1000m;
-					this.numeric_enddv.Minimum = (decimal)DeviceDifferences.Storage_Cutoff_Vol[this.type][0] / 1000m;
+					this.numeric_enddv.Value = DeviceDifferences.Storage_Cutoff_Vol[this.type][1] / 1000m;
+					this.numeric_enddv.Maximum = DeviceDifferences.Storage_Cutoff_Vol[this.type][2] / 1000m;
+					this.numeric_enddv.Minimum = DeviceDifferences.Storage_Cutoff_Vol[this.type][0] / 1000m;
 					break;
 				}
 				return;
 			}
 			this.numeric_enddv.Increment = 0.1m;
-			this.numeric_enddv.Maximum = (decimal)DeviceDifferences.EndDV_list[this.type][2] / 1000m;
-			this.numeric_enddv.Minimum = (decimal)DeviceDifferences.EndDV_list[this.type][0] / 1000m;
-			this.numeric_enddv.Value = (decimal)DeviceDifferences.EndDV_list[this.type][1] / 1000m;
+			this.numeric_enddv.Maximum = DeviceDifferences.EndDV_list[this.type][2] / 1000m;
+			this.numeric_enddv.Minimum = DeviceDifferences.EndDV_list[this.type][0] / 1000m;
+			this.numeric_enddv.Value = DeviceDifferences.EndDV_list[this.type][1] / 1000m;
 		}
 
 		/// <summary>
@@ -832,37 +832,37 @@ namespace ChargeMaster3
 				this.numeric_endcv.Increment = 0.01m;
 				this.numeric_endcv.DecimalPlaces = 2;
 				this.label_AdvanceEndV.Text = "V";
-				this.numericUpDown3.Maximum = (decimal)DeviceDifferences.LiXX_cells_max;
-				this.numericUpDown3.Minimum = (decimal)DeviceDifferences.LiXX_cells_mini;
-				this.numericUpDown3.Value = (decimal)DeviceDifferences.LiXX_cells;
+				this.numericUpDown3.Maximum = DeviceDifferences.LiXX_cells_max;
+				this.numericUpDown3.Minimum = DeviceDifferences.LiXX_cells_mini;
+				this.numericUpDown3.Value = DeviceDifferences.LiXX_cells;
 				this.numericUpDown3.Increment = 1m;
 				if ((Machine_info.core_type == "100182" || Machine_info.core_type == "100196" || Machine_info.core_type == "100203" || Machine_info.core_type == "100222") && (this.mode == 0 || this.mode == 4))
 				{
 					this.numericUpDown_cycleCount.Enabled = true;
-					this.numericUpDown_cycleCount.Maximum = (decimal)DeviceDifferences.LI_CYCLE_count_max;
+					this.numericUpDown_cycleCount.Maximum = DeviceDifferences.LI_CYCLE_count_max;
 					this.numericUpDown_cycleCount.Minimum = 0m;
 					this.numericUpDown_cycleCount.Value = 0m;
 					return;
 				}
-				this.numericUpDown_cycleCount.Maximum = (decimal)DeviceDifferences.LI_CYCLE_count_max;
-				this.numericUpDown_cycleCount.Minimum = (decimal)DeviceDifferences.LI_CYCLE_count_mini;
-				this.numericUpDown_cycleCount.Value = (decimal)DeviceDifferences.LI_CYCLE_count;
+				this.numericUpDown_cycleCount.Maximum = DeviceDifferences.LI_CYCLE_count_max;
+				this.numericUpDown_cycleCount.Minimum = DeviceDifferences.LI_CYCLE_count_mini;
+				this.numericUpDown_cycleCount.Value = DeviceDifferences.LI_CYCLE_count;
 				return;
 			}
 			if (this.type >= 4 && this.type <= 5)
 			{
-				this.numericUpDown3.Maximum = (decimal)DeviceDifferences.NiXX_cells_max;
-				this.numericUpDown3.Minimum = (decimal)DeviceDifferences.NiXX_cells_mini;
-				this.numericUpDown3.Value = (decimal)DeviceDifferences.NiXX_cells;
+				this.numericUpDown3.Maximum = DeviceDifferences.NiXX_cells_max;
+				this.numericUpDown3.Minimum = DeviceDifferences.NiXX_cells_mini;
+				this.numericUpDown3.Value = DeviceDifferences.NiXX_cells;
 				this.trackBar_Trickle.Enabled = true;
 				this.numeric_endcv.Enabled = true;
 				this.numeric_endcv.Maximum = 100m;
 				this.numeric_endcv.Minimum = -100m;
 				// Types 4 and 5 keep the charge end value as whole ΔmV with no /1000 scaling;
 				// numeric_endcv_ValueChanged writes it back the same way.
-				this.numeric_endcv.Value = (decimal)DeviceDifferences.EndCV_list[this.type][1];
-				this.numeric_endcv.Maximum = (decimal)DeviceDifferences.EndCV_list[this.type][2];
-				this.numeric_endcv.Minimum = (decimal)DeviceDifferences.EndCV_list[this.type][0];
+				this.numeric_endcv.Value = DeviceDifferences.EndCV_list[this.type][1];
+				this.numeric_endcv.Maximum = DeviceDifferences.EndCV_list[this.type][2];
+				this.numeric_endcv.Minimum = DeviceDifferences.EndCV_list[this.type][0];
 				this.numeric_endcv.Increment = 1m;
 				this.numeric_endcv.DecimalPlaces = 0;
 				this.label_AdvanceEndV.Text = "△mV";
@@ -880,16 +880,16 @@ namespace ChargeMaster3
 				this.trackBar_Trickle.LargeChange = DeviceDifferences.trickle_step;
 				this.trackBar_Trickle.SmallChange = DeviceDifferences.trickle_step;
 				this.numericUpDown3.Increment = 1m;
-				this.numericUpDown_cycleCount.Maximum = (decimal)DeviceDifferences.NI_CYCLE_count_max;
-				this.numericUpDown_cycleCount.Minimum = (decimal)DeviceDifferences.NI_CYCLE_count_mini;
-				this.numericUpDown_cycleCount.Value = (decimal)DeviceDifferences.NI_CYCLE_count;
+				this.numericUpDown_cycleCount.Maximum = DeviceDifferences.NI_CYCLE_count_max;
+				this.numericUpDown_cycleCount.Minimum = DeviceDifferences.NI_CYCLE_count_mini;
+				this.numericUpDown_cycleCount.Value = DeviceDifferences.NI_CYCLE_count;
 				return;
 			}
 			if (this.type == 6)
 			{
-				this.numericUpDown3.Maximum = (decimal)DeviceDifferences.PB_cells_max;
-				this.numericUpDown3.Minimum = (decimal)DeviceDifferences.PB_cells_mini;
-				this.numericUpDown3.Value = (decimal)DeviceDifferences.PB_cells;
+				this.numericUpDown3.Maximum = DeviceDifferences.PB_cells_max;
+				this.numericUpDown3.Minimum = DeviceDifferences.PB_cells_mini;
+				this.numericUpDown3.Value = DeviceDifferences.PB_cells;
 				this.trackBar_Trickle.Enabled = false;
 				this.numeric_endcv.Maximum = 100m;
 				this.numeric_endcv.Minimum = -100m;
@@ -1040,7 +1040,7 @@ namespace ChargeMaster3
 			{
 				if (this.mode > 1)
 				{
-					this.numeric_endcv.Value = (decimal)DeviceDifferences.EndCV_list[this.type][1] / 1000m;
+					this.numeric_endcv.Value = DeviceDifferences.EndCV_list[this.type][1] / 1000m;
 				}
 				if ((Machine_info.core_type == "100196" || Machine_info.core_type == "100203" || Machine_info.core_type == "100222") && ChargeData.external_Discharge && this.label1.Text == Language_str.Language_String.port_captial + "A")
 				{
@@ -1296,7 +1296,7 @@ namespace ChargeMaster3
 			// across dialogs until a value at or under the threshold clears it. On decline, the
 			// value steps back one Increment: upward for the ΔmV types, downward for volts. That
 			// assignment re-enters this handler, so the check runs again on the new value.
-			if (Math.Abs(this.numeric_endcv.Value) > Math.Abs((decimal)DeviceDifferences.warning_voltage[this.type]))
+			if (Math.Abs(this.numeric_endcv.Value) > Math.Abs(DeviceDifferences.warning_voltage[this.type]))
 			{
 				if (!Setting.warning_flag)
 				{

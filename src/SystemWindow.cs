@@ -613,7 +613,7 @@ namespace ChargeMaster3
                 {
                     using (binaryReader = new BinaryReader(fileStream))
                     {
-                        Firmware_Info.BinBuffer = binaryReader.ReadBytes((int)(long)fileStream.Length);
+                        Firmware_Info.BinBuffer = binaryReader.ReadBytes((int)fileStream.Length);
                         Firmware_Info.FW_length = Firmware_Info.BinBuffer.Length;
                     }
                 }
@@ -624,7 +624,7 @@ namespace ChargeMaster3
 
             for (int i = 0; i < Firmware_Info.BinBuffer.Length; i++)
             {
-                Firmware_Info.FW_checksum += (int)Firmware_Info.BinBuffer[i];
+                Firmware_Info.FW_checksum += Firmware_Info.BinBuffer[i];
             }
 
 
