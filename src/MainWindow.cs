@@ -499,7 +499,7 @@ namespace ChargeMaster3
             lock (Firmware_Info.Update_lock)
             {
                 int num;
-                if (this.inPacket[1] == 15)
+                if (this.inPacket[1] == UART_DATA_START)
                 {
                     num = this.inPacket[3];
                 }
@@ -509,10 +509,10 @@ namespace ChargeMaster3
                 }
                 switch (num)
                 {
-                    case 0:
-                        this.UPDate_Send_USB_CMD(1);
+                    case CMD_00:
+                        this.UPDate_Send_USB_CMD(CMD_01);
                         break;
-                    case 1:
+                    case CMD_01:
                         if (!Firmware_Info.flag_01)
                         {
                             int num2 = 0;
@@ -527,7 +527,7 @@ namespace ChargeMaster3
                             {
                                 Firmware_Info.flag_01 = true;
                                 Firmware_Info.flag_04 = false;
-                                this.UPDate_Send_USB_CMD(2);
+                                this.UPDate_Send_USB_CMD(CMD_02);
                             }
                             else
                             {
@@ -537,7 +537,7 @@ namespace ChargeMaster3
                             }
                         }
                         break;
-                    case 2:
+                    case CMD_02:
                         if (!Firmware_Info.flag_04)
                         {
                             if (this.inPacket[8] == 1)
@@ -552,17 +552,17 @@ namespace ChargeMaster3
                                 {
                                     for (int j = 0; j < 34; j++)
                                     {
-                                        this.UPDate_Send_USB_CMD(3);
+                                        this.UPDate_Send_USB_CMD(CMD_03);
                                     }
                                     if (Firmware_Info.flag_03)
                                     {
-                                        this.UPDate_Send_USB_CMD(2);
+                                        this.UPDate_Send_USB_CMD(CMD_02);
                                     }
                                 }
                                 else
                                 {
                                     Firmware_Info.flag_04 = true;
-                                    this.UPDate_Send_USB_CMD(4);
+                                    this.UPDate_Send_USB_CMD(CMD_04);
                                 }
                             }
                             else
@@ -573,9 +573,9 @@ namespace ChargeMaster3
                             }
                         }
                         break;
-                    case 3:
+                    case CMD_03:
                         break;
-                    case 4:
+                    case CMD_04:
                         if (DeviceDifferences.Double_Firmware && Firmware_Info.firmware_updata_status == 1)
                         {
                             Firmware_Info.FileLoaded = false;
@@ -583,7 +583,7 @@ namespace ChargeMaster3
                             if (Firmware_Info.FileLoaded)
                             {
                                 Firmware_Info.updata_index = 0;
-                                this.UPDate_Send_USB_CMD(1);
+                                this.UPDate_Send_USB_CMD(CMD_01);
                                 stopwatch = Stopwatch.StartNew();
                             }
                             break;
@@ -610,7 +610,7 @@ namespace ChargeMaster3
                                     this.timer_update_timeout.Enabled = false;
                                     Firmware_Info.updataFlag = false;
                                     Firmware_Info.flag_05 = true;
-                                    this.UPDate_Send_USB_CMD(5);
+                                    this.UPDate_Send_USB_CMD(CMD_05);
                                     this.timer_update_timeout.Enabled = false;
                                     this.sysForm.label_update_info_2.Text = "-";
                                     this.sysForm.button_updateInfo.Visible = false;
@@ -627,7 +627,7 @@ namespace ChargeMaster3
                             }
                             break;
                         }
-                    case 87:
+                    case CMD_PHONE_TO_MCU_MACHINE_ID:
                         break;
                 }
             }
@@ -764,13 +764,13 @@ namespace ChargeMaster3
                 return false;
             }
             outPacket[num++] = 0;
-            outPacket[num++] = 15;
+            outPacket[num++] = UART_DATA_START;
             outPacket[num++] = 0;
             outPacket[num++] = CMD;
             outPacket[num++] = (byte)(1 << Solt);
             switch (CMD)
             {
-                case 5:
+                case CMD_PHONE_TO_MCU_START_CHARGER:
                     {
                         byte value = (byte)ChargeData.Type[Solt];
                         outPacket[num++] = (byte)ChargeData.Type[Solt];
@@ -846,7 +846,7 @@ namespace ChargeMaster3
                         outPacket[num++] = 0;
                         break;
                     }
-                case 17:
+                case CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE:
                     outPacket[num++] = (byte)ChargeData.Sys_bKeyBeep[Solt];
                     outPacket[num++] = (byte)ChargeData.Sys_bBuzzer[Solt];
                     outPacket[num++] = (byte)ChargeData.Sys_bCapCut[Solt];
@@ -860,7 +860,7 @@ namespace ChargeMaster3
                     outPacket[num++] = (byte)(ChargeData.Sys_DC_Min[Solt] / 256);
                     outPacket[num++] = (byte)(ChargeData.Sys_DC_Min[Solt] % 256);
                     break;
-                case 101:
+                case CMD_LATEST_FIRMWARE:
                     if (Firmware_Info.newFirmware)
                     {
                         this.sysForm.button_Icon.Visible = false;
@@ -908,7 +908,7 @@ namespace ChargeMaster3
                     this.waitAck = true;
                     this.timeout = 0;
                     this.timer2.Start();
-                    this.Send_USB_CMD(this.slot_id++, 87);
+                    this.Send_USB_CMD(this.slot_id++, CMD_PHONE_TO_MCU_MACHINE_ID);
                 }
                 if (this.slot_id >= 1 && !this.waitAck)
                 {
@@ -939,7 +939,7 @@ namespace ChargeMaster3
                 if (ChargeData.WriteSetingValue)
                 {
                     this.bSetting_system_data = true;
-                    flag = this.Send_USB_CMD(ChargeData.soldId, 17);
+                    flag = this.Send_USB_CMD(ChargeData.soldId, CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE);
                     this.waitAck = true;
                     ChargeData.WriteSetingValue = false;
                 }
@@ -947,7 +947,7 @@ namespace ChargeMaster3
                 {
                     ChargeData.StartCharge = false;
                     this.waitAck = true;
-                    flag = this.Send_USB_CMD(ChargeData.soldId, 5);
+                    flag = this.Send_USB_CMD(ChargeData.soldId, CMD_PHONE_TO_MCU_START_CHARGER);
                     this.disTime[ChargeData.soldId] = 0;
                     this.advTime[ChargeData.soldId] = 0;
                     this.lastTime[ChargeData.soldId] = 0;
@@ -963,7 +963,7 @@ namespace ChargeMaster3
                 {
                     this.waitAck = true;
                     ChargeData.StopCharge = false;
-                    flag = this.Send_USB_CMD(ChargeData.soldId, 254);
+                    flag = this.Send_USB_CMD(ChargeData.soldId, CMD_PHONE_TO_MCU_STOP_CHARGER);
                     this.set_batt_info_label(ChargeData.soldId, 0);
                 }
                 else if (!ChargeData.bcharge[this.slot_id])
@@ -973,12 +973,12 @@ namespace ChargeMaster3
                     {
                         this.chgForm.set_button_start_enable();
                     }
-                    flag = this.Send_USB_CMD(this.slot_id, 90);
+                    flag = this.Send_USB_CMD(this.slot_id, CMD_PHONE_TO_MCU_SYSTEM_FEED);
                     this.waitAck = true;
                 }
                 else
                 {
-                    flag = this.Send_USB_CMD(this.slot_id, 85);
+                    flag = this.Send_USB_CMD(this.slot_id, CMD_PHONE_TO_MCU_TAKE_DATA);
                     this.waitAck = true;
                 }
                 this.slot_id++;
@@ -990,7 +990,7 @@ namespace ChargeMaster3
             else if (ChargeData.sendCmdStatus == 3)
             {
                 ChargeData.sendCmdStatus = 1;
-                this.UPDate_Send_USB_CMD(96);
+                this.UPDate_Send_USB_CMD(CMD_USB_UPDATE);
                 Thread.Sleep(4000);
                 Firmware_Info.updataFlag = true;
                 this.timer_update_start.Enabled = true;
@@ -1002,7 +1002,7 @@ namespace ChargeMaster3
             Array.Clear(this.outPacket, 0, this.outPacket.Length);
             switch (cmd)
             {
-                case 0:
+                case CMD_00:
                     this.outPacket[0] = 0;
                     this.outPacket[1] = cmd;
                     for (int i = 2; i < 33; i++)
@@ -1010,7 +1010,7 @@ namespace ChargeMaster3
                         this.outPacket[i] = 0;
                     }
                     break;
-                case 1:
+                case CMD_01:
                     this.outPacket[0] = 0;
                     this.outPacket[1] = 1;
                     this.outPacket[2] = (byte)(Firmware_Info.FW_length >> 24 & 255);
@@ -1035,11 +1035,11 @@ namespace ChargeMaster3
                         }
                     }
                     break;
-                case 2:
+                case CMD_02:
                     if (Firmware_Info.updata_index >= Firmware_Info.FW_length)
                     {
                         Firmware_Info.flag_04 = true;
-                        this.UPDate_Send_USB_CMD(4);
+                        this.UPDate_Send_USB_CMD(CMD_04);
                         return;
                     }
                     if (Firmware_Info.FW_length - Firmware_Info.updata_index >= 1024)
@@ -1060,7 +1060,7 @@ namespace ChargeMaster3
                     outPacket[6] = (byte)((Firmware_Info.send_length >> 8) & 0xff);
                     outPacket[7] = (byte)((Firmware_Info.send_length) & 0xff);
                     break;
-                case 3:
+                case CMD_03:
                     outPacket[0] = 0;
                     outPacket[1] = cmd;
 
@@ -1112,26 +1112,26 @@ namespace ChargeMaster3
                     this.sysForm.proBarDownLoad.Value = num;
                     this.sysForm.label9.Text = num + "%";
                     break;
-                case 4:
+                case CMD_04:
                     this.outPacket[0] = 0;
                     this.outPacket[1] = cmd;
                     Firmware_Info.flag_01 = false;
                     break;
-                case 5:
+                case CMD_05:
                     this.outPacket[0] = 0;
                     this.outPacket[1] = cmd;
                     break;
-                case 87:
+                case CMD_PHONE_TO_MCU_MACHINE_ID:
                     this.outPacket[0] = 0;
-                    this.outPacket[1] = 0x0F;
+                    this.outPacket[1] = UART_DATA_START;
                     this.outPacket[2] = 3;
-                    this.outPacket[3] = 87;
+                    this.outPacket[3] = CMD_PHONE_TO_MCU_MACHINE_ID;
                     this.outPacket[4] = 1;
                     this.outPacket[5] = 88;
                     break;
-                case 96:
+                case CMD_USB_UPDATE:
                     this.outPacket[0] = 0;
-                    this.outPacket[1] = 15;
+                    this.outPacket[1] = UART_DATA_START;
                     this.outPacket[2] = 2;
                     this.outPacket[3] = cmd;
                     this.outPacket[4] = 96;
@@ -1172,7 +1172,7 @@ namespace ChargeMaster3
             else if (ChargeData.dataReceived)
             {
                 ChargeData.dataReceived = false;
-                if (this.outPacket[3] == 17)
+                if (this.outPacket[3] == CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE)
                 {
                     if (this.bSetting_system_data)
                     {
@@ -1201,7 +1201,7 @@ namespace ChargeMaster3
                 }
                 if (num3 < 4)
                 {
-                    if (num == 87)
+                    if (num == CMD_PHONE_TO_MCU_MACHINE_ID)
                     {
                         this.Get_Machine_ID();
                         DeviceDifferences.SetModles();
@@ -1229,12 +1229,12 @@ namespace ChargeMaster3
                             }
                             if (Machine_info.core_type == "100211" || Machine_info.core_type == "600153" || Machine_info.core_type == "100220")
                             {
-                                Send_USB_CMD(0, 101);
+                                Send_USB_CMD(0, CMD_LATEST_FIRMWARE);
                             }
                         }
-                        this.Send_USB_CMD(0, 102);
+                        this.Send_USB_CMD(0, CMD_GETBOOT_VER);
                     }
-                    else if (num == 95)
+                    else if (num == CMD_PHONE_TO_MCU_STATUS_FEED)
                     {
                         if (Machine_info.core_type == null)
                         {
@@ -1242,7 +1242,7 @@ namespace ChargeMaster3
                         }
                         this.Get_Charge_Data(num3);
                     }
-                    else if (num == 90)
+                    else if (num == CMD_PHONE_TO_MCU_SYSTEM_FEED)
                     {
                         if (Machine_info.core_type == null)
                         {
@@ -1253,7 +1253,7 @@ namespace ChargeMaster3
                             this.Get_System_Data(num3);
                         }
                     }
-                    else if (num == 85)
+                    else if (num == CMD_PHONE_TO_MCU_TAKE_DATA)
                     {
                         if (this.ChargeMainChecked)
                         {
@@ -1264,7 +1264,7 @@ namespace ChargeMaster3
                             this.Get_BattAnalyzer_Date(num3);
                         }
                     }
-                    else if (num == 102)
+                    else if (num == CMD_GETBOOT_VER)
                     {
                         this.GetBootVer();
                     }
@@ -1627,7 +1627,7 @@ namespace ChargeMaster3
             {
                 this.SetExternalImage(false);
             }
-            this.Send_USB_CMD(i, 95);
+            this.Send_USB_CMD(i, CMD_PHONE_TO_MCU_STATUS_FEED);
             if (!DeviceDifferences.overheat_protection)
             {
                 ChargeData.Sys_CutTem[i] = 50;
@@ -2942,12 +2942,12 @@ namespace ChargeMaster3
 
         private void timer3_Tick(object sender, EventArgs e)
         {
-            this.Send_USB_CMD(this.slot_id++, 87);
+            this.Send_USB_CMD(this.slot_id++, CMD_PHONE_TO_MCU_MACHINE_ID);
             if (Machine_info.core_type == "" || Machine_info.core_type == null)
             {
                 if (this.conn_flag <= 3)
                 {
-                    this.Send_USB_CMD(this.slot_id++, 87);
+                    this.Send_USB_CMD(this.slot_id++, CMD_PHONE_TO_MCU_MACHINE_ID);
                     this.conn_flag++;
                     return;
                 }
@@ -3282,7 +3282,7 @@ namespace ChargeMaster3
                 this.battForm.Enabled = false;
                 this.chgForm.Enabled = false;
                 this.pageHeader1.Enabled = false;
-                this.UPDate_Send_USB_CMD(1);
+                this.UPDate_Send_USB_CMD(CMD_01);
                 Thread.Sleep(Firmware_Info.sleep);
                 this.timer_update_timeout.Enabled = true;
             }
