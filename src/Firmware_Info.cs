@@ -13,14 +13,14 @@ namespace ChargeMaster3
         /// </summary>
         public static object Update_lock = new object();
 
-        public static bool flag_01 = false; // 固件更新进入标志
+        public static bool headerAccepted = false; // 固件更新进入标志
         /// <summary>
         /// Starts true, so writing is enabled by default, unlike the other update flags, which
         /// start false.
         /// </summary>
-        public static bool flag_03 = true; // 写入固件使能
-        public static bool flag_04 = false; // 结束升级
-        public static bool flag_05 = false; // 升级失败
+        public static bool blockSent = true; // 写入固件使能
+        public static bool updateEnded = false; // 结束升级
+        public static bool updateDone = false; // 升级完成
         /// <summary>
         /// Fixed 1 MiB buffer (1024 * 1024 = 1,048,576 bytes); FW_length gives how much of it holds
         /// firmware.

@@ -28,8 +28,8 @@ namespace ChargeMaster3
         public bool result_04;
         public bool result_05;
 
-        public bool flag_01 = false;
-        public bool flag_03 = true;
+        public bool headerAccepted = false;
+        public bool blockSent = true;
 
         public UsbHidPort usb;
 
@@ -144,11 +144,11 @@ namespace ChargeMaster3
             switch (cmd)
             {
                 case 0x01:
-                    if (!flag_01)
+                    if (!headerAccepted)
                     {
                         int i = 0;
                         // Only indices 0 to 8 are compared: report byte, command, the four length
-                        // bytes and the top three checksum bytes. flag_01 makes this check run
+                        // bytes and the top three checksum bytes. headerAccepted makes this check run
                         // once per session.
                         for (int j = 0; j < 9; j++)
                         {
@@ -159,7 +159,7 @@ namespace ChargeMaster3
                         if (i == 0)
                         {
                             result_01 = true;
-                            flag_01 = true;
+                            headerAccepted = true;
                             Send_USB_CMD(0x02);
                             break;
                         }
@@ -180,10 +180,10 @@ namespace ChargeMaster3
                     if (inPacket[8] == 0x01)
                     {
                         result_02 = true;
-                        flag_03 = false;
+                        blockSent = false;
                         send_add = 0;
                         // A 1024-byte block needs 34 packets: 33 × 31 = 1023 bytes, and the 34th
-                        // carries the last byte plus padding. The padding sets flag_03, so the
+                        // carries the last byte plus padding. The padding sets blockSent, so the
                         // next CMD_02 header follows. A shorter final block still sends all 34
                         // packets, and the extra ones are all zeros.
                         if (updata_index < FW_length)
@@ -192,7 +192,7 @@ namespace ChargeMaster3
                             {
                                 Send_USB_CMD(0x03);
                             }
-                            if (flag_03)
+                            if (blockSent)
                             {
                                 Send_USB_CMD(0x02);
                                 break;
@@ -446,7 +446,7 @@ namespace ChargeMaster3
                         break;
                     }
                 // Each packet carries up to 31 image bytes in indices 2 to 32. Once send_add
-                // reaches send_length, the remaining slots are zero-padded and flag_03 is set.
+                // reaches send_length, the remaining slots are zero-padded and blockSent is set.
                 // This marks that the current block is fully sent.
                 case CMD_03:
                     outPacket[0] = 0x00;
@@ -462,7 +462,7 @@ namespace ChargeMaster3
                         else
                         {
                             outPacket[i] = 0x00;
-                            flag_03 = true;
+                            blockSent = true;
                         }
 
                     }

@@ -513,7 +513,7 @@ namespace ChargeMaster3
                         this.UPDate_Send_USB_CMD(CMD_01);
                         break;
                     case CMD_01:
-                        if (!Firmware_Info.flag_01)
+                        if (!Firmware_Info.headerAccepted)
                         {
                             int num2 = 0;
                             for (int i = 0; i < 9; i++)
@@ -525,8 +525,8 @@ namespace ChargeMaster3
                             }
                             if (num2 == 0)
                             {
-                                Firmware_Info.flag_01 = true;
-                                Firmware_Info.flag_04 = false;
+                                Firmware_Info.headerAccepted = true;
+                                Firmware_Info.updateEnded = false;
                                 this.UPDate_Send_USB_CMD(CMD_02);
                             }
                             else
@@ -538,7 +538,7 @@ namespace ChargeMaster3
                         }
                         break;
                     case CMD_02:
-                        if (!Firmware_Info.flag_04)
+                        if (!Firmware_Info.updateEnded)
                         {
                             if (this.inPacket[8] == 1)
                             {
@@ -546,7 +546,7 @@ namespace ChargeMaster3
                                 {
                                     break;
                                 }
-                                Firmware_Info.flag_03 = false;
+                                Firmware_Info.blockSent = false;
                                 Firmware_Info.send_add = 0;
                                 if (Firmware_Info.updata_index < Firmware_Info.FW_length)
                                 {
@@ -554,14 +554,14 @@ namespace ChargeMaster3
                                     {
                                         this.UPDate_Send_USB_CMD(CMD_03);
                                     }
-                                    if (Firmware_Info.flag_03)
+                                    if (Firmware_Info.blockSent)
                                     {
                                         this.UPDate_Send_USB_CMD(CMD_02);
                                     }
                                 }
                                 else
                                 {
-                                    Firmware_Info.flag_04 = true;
+                                    Firmware_Info.updateEnded = true;
                                     this.UPDate_Send_USB_CMD(CMD_04);
                                 }
                             }
@@ -599,7 +599,7 @@ namespace ChargeMaster3
                             {
                                 stopwatch.Stop();
                             }
-                            if (!Firmware_Info.flag_05 && this.inPacket[1] == 4 && this.inPacket[3] == 0)
+                            if (!Firmware_Info.updateDone && this.inPacket[1] == 4 && this.inPacket[3] == 0)
                             {
                                 if (this.inPacket[2] == 1)
                                 {
@@ -609,7 +609,7 @@ namespace ChargeMaster3
                                     }
                                     this.timer_update_timeout.Enabled = false;
                                     Firmware_Info.updataFlag = false;
-                                    Firmware_Info.flag_05 = true;
+                                    Firmware_Info.updateDone = true;
                                     this.UPDate_Send_USB_CMD(CMD_05);
                                     this.timer_update_timeout.Enabled = false;
                                     this.sysForm.label_update_info_2.Text = "-";
@@ -636,10 +636,10 @@ namespace ChargeMaster3
         private void InitArgs()
         {
             Firmware_Info.tick = 0;
-            Firmware_Info.flag_05 = false;
-            Firmware_Info.flag_04 = false;
-            Firmware_Info.flag_03 = true;
-            Firmware_Info.flag_01 = false;
+            Firmware_Info.updateDone = false;
+            Firmware_Info.updateEnded = false;
+            Firmware_Info.blockSent = true;
+            Firmware_Info.headerAccepted = false;
             Firmware_Info.firmware_updata_status = 0;
             Firmware_Info.updata_index = 0;
             Firmware_Info.send_length = 0;
@@ -1038,7 +1038,7 @@ namespace ChargeMaster3
                 case CMD_02:
                     if (Firmware_Info.updata_index >= Firmware_Info.FW_length)
                     {
-                        Firmware_Info.flag_04 = true;
+                        Firmware_Info.updateEnded = true;
                         this.UPDate_Send_USB_CMD(CMD_04);
                         return;
                     }
@@ -1075,7 +1075,7 @@ namespace ChargeMaster3
                         else
                         {
                             this.outPacket[i] = 0;
-                            Firmware_Info.flag_03 = true;
+                            Firmware_Info.blockSent = true;
                         }
                     }
                     int num = 0;
@@ -1115,7 +1115,7 @@ namespace ChargeMaster3
                 case CMD_04:
                     this.outPacket[0] = 0;
                     this.outPacket[1] = cmd;
-                    Firmware_Info.flag_01 = false;
+                    Firmware_Info.headerAccepted = false;
                     break;
                 case CMD_05:
                     this.outPacket[0] = 0;
@@ -1148,7 +1148,7 @@ namespace ChargeMaster3
 
                     return;
                 }
-                if (cmd != 3)
+                if (cmd != CMD_03)
                 {
                     Thread.Sleep(Firmware_Info.sleep);
                 }

@@ -176,8 +176,8 @@ namespace ChargeMaster3.Tests
             }
             ChargeData.StartCharge = ChargeData.StopCharge = ChargeData.WriteSetingValue = false;
             Firmware_Info.updataFlag = false;
-            Firmware_Info.flag_01 = Firmware_Info.flag_04 = Firmware_Info.flag_05 = false;
-            Firmware_Info.flag_03 = true;
+            Firmware_Info.headerAccepted = Firmware_Info.updateEnded = Firmware_Info.updateDone = false;
+            Firmware_Info.blockSent = true;
             Firmware_Info.updata_index = Firmware_Info.send_add = Firmware_Info.firmware_updata_status = 0;
             Firmware_Info.update_Repair = false;
             ChargeData.isForceUpdate = false;
