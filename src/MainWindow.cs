@@ -2862,10 +2862,10 @@ namespace ChargeMaster3
             }
         }
 
-        public void Message_Show(string titel, string contert, AntdUI.TType type)
+        public void Message_Show(string title, string content, AntdUI.TType type)
         {
             Font font = new Font("Arial", 10.5f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            AntdUI.Modal.Config config = new AntdUI.Modal.Config(this, titel, contert, type);
+            AntdUI.Modal.Config config = new AntdUI.Modal.Config(this, title, content, type);
             config.Font = font;
             config.CancelText = null;
             AntdUI.Modal.open(config);

@@ -515,7 +515,7 @@ namespace ChargeMaster3
                     button_updateInfo.Visible = showUpdateInfoIcon;
                     if (showUpdateInfoIcon && !Firmware_Info.update_Repair)
                     {
-                        ShutPopover(button_updateInfo, updateTime, updateInfoText, TAlign.Top);
+                        ShowPopover(button_updateInfo, updateTime, updateInfoText, TAlign.Top);
                     }
                     
                     
@@ -537,22 +537,22 @@ namespace ChargeMaster3
             Firmware_Info.update_Repair = false;
         }
 
-        private void button__updateInfo_Click(object sender, EventArgs e)
+        private void button_updateInfo_Click(object sender, EventArgs e)
         {
-            ShutPopover(button_updateInfo,updateTime, updateInfoText, TAlign.Top);
+            ShowPopover(button_updateInfo,updateTime, updateInfoText, TAlign.Top);
         }
 
-        public void ShutPopover(Control control,string titel,string info,TAlign ArrowAlign = TAlign.Left)
+        public void ShowPopover(Control control,string title,string info,TAlign ArrowAlign = TAlign.Left)
         {
             System.Drawing.Font font = new System.Drawing.Font("Arial", 10.5f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             Popover.Config config;
-            if(titel==""|| titel == null)
+            if(title==""|| title == null)
             {
                 config = new Popover.Config(control, info);
             }
             else
             {
-                config = new Popover.Config(control, titel, info);
+                config = new Popover.Config(control, title, info);
             }
             config.Font = font;
             config.ArrowAlign = ArrowAlign;
@@ -1525,7 +1525,7 @@ namespace ChargeMaster3
             this.button_updateInfo.IconSize = new System.Drawing.Size(20, 20);
             this.button_updateInfo.IconSvg = "InfoCircleOutlined";
             this.button_updateInfo.Name = "button_updateInfo";
-            this.button_updateInfo.Click += new System.EventHandler(this.button__updateInfo_Click);
+            this.button_updateInfo.Click += new System.EventHandler(this.button_updateInfo_Click);
             // 
             // label_Firmware_title
             // 
