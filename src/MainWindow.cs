@@ -129,8 +129,8 @@ namespace ChargeMaster3
             ChargeData.hexPath = Environment.GetEnvironmentVariable("TEMP") + "\\WELMERA_Firmware";
             ChargeData.hexPath2 = Environment.GetEnvironmentVariable("TEMP") + "\\WELMERA_Firmware2";
 
-            string text = Settings.Default.DefaultLanguage;
-            if (text == "0")
+            string language = Settings.Default.DefaultLanguage;
+            if (language == "0")
             {
                 switch (OEM_Info.oem)
                 {
@@ -163,14 +163,14 @@ namespace ChargeMaster3
             }
             else
             {
-                string text2 = text.ToLower();
-                if (text2 != null)
+                string languageLower = language.ToLower();
+                if (languageLower != null)
                 {
-                    if (!(text2 == "zh-cn"))
+                    if (!(languageLower == "zh-cn"))
                     {
-                        if (!(text2 == "en-us"))
+                        if (!(languageLower == "en-us"))
                         {
-                            if (text2 == "ja-jp")
+                            if (languageLower == "ja-jp")
                             {
                                 ChargeMaster3.Language_str.Language_Set.CurrentSelectedLanguage = ChargeMaster3.Language_str.Language_Set.Language.Japanese;
                                 if (OEM_Info.oem == OEM_Item.Valdania_JP)
@@ -498,16 +498,16 @@ namespace ChargeMaster3
         {
             lock (Firmware_Info.Update_lock)
             {
-                int num;
+                int cmd;
                 if (this.inPacket[1] == UART_DATA_START)
                 {
-                    num = this.inPacket[3];
+                    cmd = this.inPacket[3];
                 }
                 else
                 {
-                    num = this.inPacket[1];
+                    cmd = this.inPacket[1];
                 }
-                switch (num)
+                switch (cmd)
                 {
                     case CMD_00:
                         this.UPDate_Send_USB_CMD(CMD_01);
@@ -515,15 +515,15 @@ namespace ChargeMaster3
                     case CMD_01:
                         if (!Firmware_Info.headerAccepted)
                         {
-                            int num2 = 0;
+                            int mismatches = 0;
                             for (int i = 0; i < 9; i++)
                             {
                                 if (this.inPacket[i] != this.outPacket[i])
                                 {
-                                    num2++;
+                                    mismatches++;
                                 }
                             }
-                            if (num2 == 0)
+                            if (mismatches == 0)
                             {
                                 Firmware_Info.headerAccepted = true;
                                 Firmware_Info.updateEnded = false;
@@ -533,7 +533,7 @@ namespace ChargeMaster3
                             {
                                 Firmware_Info.updataFlag = false;
                                 this.InitArgs();
-                                MessageBox.Show(ChargeMaster3.Language_str.Language_String.checksum_err + num.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show(ChargeMaster3.Language_str.Language_String.checksum_err + cmd.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
                         }
                         break;
@@ -569,7 +569,7 @@ namespace ChargeMaster3
                             {
                                 Firmware_Info.updataFlag = false;
                                 this.InitArgs();
-                                MessageBox.Show(ChargeMaster3.Language_str.Language_String.checksum_err + num.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show(ChargeMaster3.Language_str.Language_String.checksum_err + cmd.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
                         }
                         break;
@@ -621,7 +621,7 @@ namespace ChargeMaster3
                                 else
                                 {
                                     Firmware_Info.updataFlag = false;
-                                    MessageBox.Show(ChargeMaster3.Language_str.Language_String.checksum_err + num.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                    MessageBox.Show(ChargeMaster3.Language_str.Language_String.checksum_err + cmd.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 }
                                 this.InitArgs();
                             }
@@ -674,7 +674,7 @@ namespace ChargeMaster3
 
         private void set_batt_info_label(int slot, int color)
         {
-            Color[] array = new Color[]
+            Color[] colors = new Color[]
 			{
 				Color.Gray,
 				Color.Black
@@ -685,200 +685,199 @@ namespace ChargeMaster3
             }
             if (slot == 0)
             {
-                this.chgForm.label_1DispalyVoltage.ForeColor = array[color];
-                this.chgForm.label_1DisplayCurrent.ForeColor = array[color];
-                this.chgForm.label_1Wattage.ForeColor = array[color];
-                this.chgForm.label_1DisplayCapacity.ForeColor = array[color];
-                this.chgForm.label_1SysTemp.ForeColor = array[color];
-                this.chgForm.label_1BattTemp.ForeColor = array[color];
-                this.chgForm.label_1Watt_Hour.ForeColor = array[color];
-                this.chgForm.label_1DispalyTime.ForeColor = array[color];
-                this.chgForm.label_1Cell1.ForeColor = array[color];
-                this.chgForm.label_1Cell2.ForeColor = array[color];
-                this.chgForm.label_1Cell3.ForeColor = array[color];
-                this.chgForm.label_1Cell4.ForeColor = array[color];
-                this.chgForm.label_1Cell5.ForeColor = array[color];
-                this.chgForm.label_1Cell6.ForeColor = array[color];
+                this.chgForm.label_1DispalyVoltage.ForeColor = colors[color];
+                this.chgForm.label_1DisplayCurrent.ForeColor = colors[color];
+                this.chgForm.label_1Wattage.ForeColor = colors[color];
+                this.chgForm.label_1DisplayCapacity.ForeColor = colors[color];
+                this.chgForm.label_1SysTemp.ForeColor = colors[color];
+                this.chgForm.label_1BattTemp.ForeColor = colors[color];
+                this.chgForm.label_1Watt_Hour.ForeColor = colors[color];
+                this.chgForm.label_1DispalyTime.ForeColor = colors[color];
+                this.chgForm.label_1Cell1.ForeColor = colors[color];
+                this.chgForm.label_1Cell2.ForeColor = colors[color];
+                this.chgForm.label_1Cell3.ForeColor = colors[color];
+                this.chgForm.label_1Cell4.ForeColor = colors[color];
+                this.chgForm.label_1Cell5.ForeColor = colors[color];
+                this.chgForm.label_1Cell6.ForeColor = colors[color];
                 return;
             }
             if (slot == 1)
             {
-                this.chgForm.label_2DispalyVoltage.ForeColor = array[color];
-                this.chgForm.label_2DisplayCurrent.ForeColor = array[color];
-                this.chgForm.label_2Wattage.ForeColor = array[color];
-                this.chgForm.label_2DisplayCapacity.ForeColor = array[color];
-                this.chgForm.label_2SysTemp.ForeColor = array[color];
-                this.chgForm.label_2BattTemp.ForeColor = array[color];
-                this.chgForm.label_2Watt_Hour.ForeColor = array[color];
-                this.chgForm.label_2DispalyTime.ForeColor = array[color];
-                this.chgForm.label_2Cell1.ForeColor = array[color];
-                this.chgForm.label_2Cell2.ForeColor = array[color];
-                this.chgForm.label_2Cell3.ForeColor = array[color];
-                this.chgForm.label_2Cell4.ForeColor = array[color];
-                this.chgForm.label_2Cell5.ForeColor = array[color];
-                this.chgForm.label_2Cell6.ForeColor = array[color];
+                this.chgForm.label_2DispalyVoltage.ForeColor = colors[color];
+                this.chgForm.label_2DisplayCurrent.ForeColor = colors[color];
+                this.chgForm.label_2Wattage.ForeColor = colors[color];
+                this.chgForm.label_2DisplayCapacity.ForeColor = colors[color];
+                this.chgForm.label_2SysTemp.ForeColor = colors[color];
+                this.chgForm.label_2BattTemp.ForeColor = colors[color];
+                this.chgForm.label_2Watt_Hour.ForeColor = colors[color];
+                this.chgForm.label_2DispalyTime.ForeColor = colors[color];
+                this.chgForm.label_2Cell1.ForeColor = colors[color];
+                this.chgForm.label_2Cell2.ForeColor = colors[color];
+                this.chgForm.label_2Cell3.ForeColor = colors[color];
+                this.chgForm.label_2Cell4.ForeColor = colors[color];
+                this.chgForm.label_2Cell5.ForeColor = colors[color];
+                this.chgForm.label_2Cell6.ForeColor = colors[color];
                 return;
             }
             if (slot == 2)
             {
-                this.chgForm.label_3DispalyVoltage.ForeColor = array[color];
-                this.chgForm.label_3DisplayCurrent.ForeColor = array[color];
-                this.chgForm.label_3Wattage.ForeColor = array[color];
-                this.chgForm.label_3DisplayCapacity.ForeColor = array[color];
-                this.chgForm.label_3SysTemp.ForeColor = array[color];
-                this.chgForm.label_3BattTemp.ForeColor = array[color];
-                this.chgForm.label_3Watt_Hour.ForeColor = array[color];
-                this.chgForm.label_3DispalyTime.ForeColor = array[color];
-                this.chgForm.label_3Cell1.ForeColor = array[color];
-                this.chgForm.label_3Cell2.ForeColor = array[color];
-                this.chgForm.label_3Cell3.ForeColor = array[color];
-                this.chgForm.label_3Cell4.ForeColor = array[color];
-                this.chgForm.label_3Cell5.ForeColor = array[color];
-                this.chgForm.label_3Cell6.ForeColor = array[color];
+                this.chgForm.label_3DispalyVoltage.ForeColor = colors[color];
+                this.chgForm.label_3DisplayCurrent.ForeColor = colors[color];
+                this.chgForm.label_3Wattage.ForeColor = colors[color];
+                this.chgForm.label_3DisplayCapacity.ForeColor = colors[color];
+                this.chgForm.label_3SysTemp.ForeColor = colors[color];
+                this.chgForm.label_3BattTemp.ForeColor = colors[color];
+                this.chgForm.label_3Watt_Hour.ForeColor = colors[color];
+                this.chgForm.label_3DispalyTime.ForeColor = colors[color];
+                this.chgForm.label_3Cell1.ForeColor = colors[color];
+                this.chgForm.label_3Cell2.ForeColor = colors[color];
+                this.chgForm.label_3Cell3.ForeColor = colors[color];
+                this.chgForm.label_3Cell4.ForeColor = colors[color];
+                this.chgForm.label_3Cell5.ForeColor = colors[color];
+                this.chgForm.label_3Cell6.ForeColor = colors[color];
                 return;
             }
             if (slot == 3)
             {
-                this.chgForm.label_4DispalyVoltage.ForeColor = array[color];
-                this.chgForm.label_4DisplayCurrent.ForeColor = array[color];
-                this.chgForm.label_4Wattage.ForeColor = array[color];
-                this.chgForm.label_4DisplayCapacity.ForeColor = array[color];
-                this.chgForm.label_4SysTemp.ForeColor = array[color];
-                this.chgForm.label_4BattTemp.ForeColor = array[color];
-                this.chgForm.label_4Watt_Hour.ForeColor = array[color];
-                this.chgForm.label_4DispalyTime.ForeColor = array[color];
-                this.chgForm.label_4Cell1.ForeColor = array[color];
-                this.chgForm.label_4Cell2.ForeColor = array[color];
-                this.chgForm.label_4Cell3.ForeColor = array[color];
-                this.chgForm.label_4Cell4.ForeColor = array[color];
-                this.chgForm.label_4Cell5.ForeColor = array[color];
-                this.chgForm.label_4Cell6.ForeColor = array[color];
+                this.chgForm.label_4DispalyVoltage.ForeColor = colors[color];
+                this.chgForm.label_4DisplayCurrent.ForeColor = colors[color];
+                this.chgForm.label_4Wattage.ForeColor = colors[color];
+                this.chgForm.label_4DisplayCapacity.ForeColor = colors[color];
+                this.chgForm.label_4SysTemp.ForeColor = colors[color];
+                this.chgForm.label_4BattTemp.ForeColor = colors[color];
+                this.chgForm.label_4Watt_Hour.ForeColor = colors[color];
+                this.chgForm.label_4DispalyTime.ForeColor = colors[color];
+                this.chgForm.label_4Cell1.ForeColor = colors[color];
+                this.chgForm.label_4Cell2.ForeColor = colors[color];
+                this.chgForm.label_4Cell3.ForeColor = colors[color];
+                this.chgForm.label_4Cell4.ForeColor = colors[color];
+                this.chgForm.label_4Cell5.ForeColor = colors[color];
+                this.chgForm.label_4Cell6.ForeColor = colors[color];
             }
         }
 
         public bool Send_USB_CMD(int Solt, byte CMD)
         {
-            int num = 0;
+            int index = 0;
             if (!ChargeData.DeviceFounded)
             {
                 return false;
             }
-            outPacket[num++] = 0;
-            outPacket[num++] = UART_DATA_START;
-            outPacket[num++] = 0;
-            outPacket[num++] = CMD;
-            outPacket[num++] = (byte)(1 << Solt);
+            outPacket[index++] = 0;
+            outPacket[index++] = UART_DATA_START;
+            outPacket[index++] = 0;
+            outPacket[index++] = CMD;
+            outPacket[index++] = (byte)(1 << Solt);
             switch (CMD)
             {
                 case CMD_PHONE_TO_MCU_START_CHARGER:
                     {
                         byte value = (byte)ChargeData.Type[Solt];
-                        outPacket[num++] = (byte)ChargeData.Type[Solt];
-                        outPacket[num++] = (byte)ChargeData.Cells[Solt];
-                        byte b = (byte)ChargeData.Mode[Solt];
+                        outPacket[index++] = (byte)ChargeData.Type[Solt];
+                        outPacket[index++] = (byte)ChargeData.Cells[Solt];
+                        byte mode = (byte)ChargeData.Mode[Solt];
                         if (value < 4)
                         {
-                            outPacket[num++] = (byte)LIPO_TYPE_MATCH[b];
+                            outPacket[index++] = (byte)LIPO_TYPE_MATCH[mode];
                         }
                         else if (value >= 4 && value <= 5)
                         {
-                            outPacket[num++] = (byte)NIMH_TYPE_MATCH[b];
+                            outPacket[index++] = (byte)NIMH_TYPE_MATCH[mode];
                         }
                         else
                         {
-                            outPacket[num++] = (byte)(PB_TYPE_MATCH[b].Value);
+                            outPacket[index++] = (byte)(PB_TYPE_MATCH[mode].Value);
                         }
-                        outPacket[num++] = (byte)(ChargeData.Cur[Solt] / 100 % 256);
-                        outPacket[num++] = (byte)(ChargeData.dCur[Solt] / 100 % 256);
-                        if (value < 4 && b == 2)
+                        outPacket[index++] = (byte)(ChargeData.Cur[Solt] / 100 % 256);
+                        outPacket[index++] = (byte)(ChargeData.dCur[Solt] / 100 % 256);
+                        if (value < 4 && mode == 2)
                         {
-                            outPacket[num++] = (byte)(DeviceDifferences.Storage_Cutoff_Vol[ChargeData.Type[Solt]][1] / 256);
-                            outPacket[num++] = (byte)(DeviceDifferences.Storage_Cutoff_Vol[ChargeData.Type[Solt]][1] % 256);
-                            outPacket[num++] = (byte)(DeviceDifferences.Storage_Cutoff_Vol[ChargeData.Type[Solt]][1] / 256);
-                            outPacket[num++] = (byte)(DeviceDifferences.Storage_Cutoff_Vol[ChargeData.Type[Solt]][1] % 256);
+                            outPacket[index++] = (byte)(DeviceDifferences.Storage_Cutoff_Vol[ChargeData.Type[Solt]][1] / 256);
+                            outPacket[index++] = (byte)(DeviceDifferences.Storage_Cutoff_Vol[ChargeData.Type[Solt]][1] % 256);
+                            outPacket[index++] = (byte)(DeviceDifferences.Storage_Cutoff_Vol[ChargeData.Type[Solt]][1] / 256);
+                            outPacket[index++] = (byte)(DeviceDifferences.Storage_Cutoff_Vol[ChargeData.Type[Solt]][1] % 256);
                         }
                         else
                         {
-                            outPacket[num++] = (byte)(DeviceDifferences.EndDV_list[ChargeData.Type[Solt]][1] / 256);
-                            outPacket[num++] = (byte)(DeviceDifferences.EndDV_list[ChargeData.Type[Solt]][1] % 256);
+                            outPacket[index++] = (byte)(DeviceDifferences.EndDV_list[ChargeData.Type[Solt]][1] / 256);
+                            outPacket[index++] = (byte)(DeviceDifferences.EndDV_list[ChargeData.Type[Solt]][1] % 256);
                             if (DeviceDifferences.EndCV_list[6][1] > 2450)
                             {
                                 DeviceDifferences.EndCV_list[6][1] = 2400;
                             }
-                            outPacket[num++] = (byte)Math.Abs(DeviceDifferences.EndCV_list[ChargeData.Type[Solt]][1] / 256);
-                            outPacket[num++] = (byte)Math.Abs(DeviceDifferences.EndCV_list[ChargeData.Type[Solt]][1] % 256);
+                            outPacket[index++] = (byte)Math.Abs(DeviceDifferences.EndCV_list[ChargeData.Type[Solt]][1] / 256);
+                            outPacket[index++] = (byte)Math.Abs(DeviceDifferences.EndCV_list[ChargeData.Type[Solt]][1] % 256);
                         }
                         if (ChargeData.Mode[Solt] >= 1 && (ChargeData.Type[Solt] == 4 || ChargeData.Type[Solt] == 5) && ChargeData.Mode[Solt] == 1)
                         {
-                            outPacket[num++] = (byte)ChargeData.RPeak_Count[Solt];
-                            outPacket[num++] = 0;
+                            outPacket[index++] = (byte)ChargeData.RPeak_Count[Solt];
+                            outPacket[index++] = 0;
                         }
                         else if (ChargeData.Mode[Solt] >= 1 && (ChargeData.Type[Solt] == 4 || ChargeData.Type[Solt] == 5) && (ChargeData.Mode[Solt] == 2 || ChargeData.Mode[Solt] == 3))
                         {
-                            outPacket[num++] = (byte)ChargeData.advCycway;
-                            outPacket[num++] = (byte)ChargeData.Cycle_Count[Solt];
+                            outPacket[index++] = (byte)ChargeData.advCycway;
+                            outPacket[index++] = (byte)ChargeData.Cycle_Count[Solt];
                         }
                         else if (value < 4)
                         {
-                            outPacket[num++] = (byte)ChargeData.Cycle_Mode[Solt];
-                            outPacket[num++] = (byte)ChargeData.Cycle_Count[Solt];
+                            outPacket[index++] = (byte)ChargeData.Cycle_Mode[Solt];
+                            outPacket[index++] = (byte)ChargeData.Cycle_Count[Solt];
                         }
                         else
                         {
-                            outPacket[num++] = 0;
-                            outPacket[num++] = 0;
+                            outPacket[index++] = 0;
+                            outPacket[index++] = 0;
                         }
-                        outPacket[num++] = (byte)(ChargeData.advTrick / 256);
-                        outPacket[num++] = (byte)(ChargeData.advTrick % 256);
+                        outPacket[index++] = (byte)(ChargeData.advTrick / 256);
+                        outPacket[index++] = (byte)(ChargeData.advTrick % 256);
                         if (DeviceDifferences.controlModels.Keys.Contains(Machine_info.core_type))
                         {
-                            outPacket[num++] = (byte)((ChargeData.Cur[Solt]) / 100 / 256);
-                            outPacket[num++] = (byte)((ChargeData.dCur[Solt]) / 100 / 256);
+                            outPacket[index++] = (byte)((ChargeData.Cur[Solt]) / 100 / 256);
+                            outPacket[index++] = (byte)((ChargeData.dCur[Solt]) / 100 / 256);
                         }
                         else
                         {
-                            outPacket[num++] = (byte)ChargeData.Cycle_Delay[Solt];
-                            outPacket[num++] = (byte)ChargeData.Peak_Sense[Solt];
+                            outPacket[index++] = (byte)ChargeData.Cycle_Delay[Solt];
+                            outPacket[index++] = (byte)ChargeData.Peak_Sense[Solt];
                         }
-                        outPacket[num++] = 0;
-                        outPacket[num++] = 0;
-                        outPacket[num++] = 0;
-                        outPacket[num++] = 0;
+                        outPacket[index++] = 0;
+                        outPacket[index++] = 0;
+                        outPacket[index++] = 0;
+                        outPacket[index++] = 0;
                         break;
                     }
                 case CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE:
-                    outPacket[num++] = (byte)ChargeData.Sys_bKeyBeep[Solt];
-                    outPacket[num++] = (byte)ChargeData.Sys_bBuzzer[Solt];
-                    outPacket[num++] = (byte)ChargeData.Sys_bCapCut[Solt];
-                    outPacket[num++] = (byte)ChargeData.Sys_bTimeCut[Solt];
-                    outPacket[num++] = (byte)(ChargeData.Sys_CutCap[Solt] / 256);
-                    outPacket[num++] = (byte)(ChargeData.Sys_CutCap[Solt] % 256);
-                    outPacket[num++] = (byte)(ChargeData.Sys_CutTime[Solt] / 256);
-                    outPacket[num++] = (byte)(ChargeData.Sys_CutTime[Solt] % 256);
-                    outPacket[num++] = (byte)ChargeData.Sys_CutTem[Solt];
-                    outPacket[num++] = (byte)ChargeData.Sys_RestTime[Solt];
-                    outPacket[num++] = (byte)(ChargeData.Sys_DC_Min[Solt] / 256);
-                    outPacket[num++] = (byte)(ChargeData.Sys_DC_Min[Solt] % 256);
+                    outPacket[index++] = (byte)ChargeData.Sys_bKeyBeep[Solt];
+                    outPacket[index++] = (byte)ChargeData.Sys_bBuzzer[Solt];
+                    outPacket[index++] = (byte)ChargeData.Sys_bCapCut[Solt];
+                    outPacket[index++] = (byte)ChargeData.Sys_bTimeCut[Solt];
+                    outPacket[index++] = (byte)(ChargeData.Sys_CutCap[Solt] / 256);
+                    outPacket[index++] = (byte)(ChargeData.Sys_CutCap[Solt] % 256);
+                    outPacket[index++] = (byte)(ChargeData.Sys_CutTime[Solt] / 256);
+                    outPacket[index++] = (byte)(ChargeData.Sys_CutTime[Solt] % 256);
+                    outPacket[index++] = (byte)ChargeData.Sys_CutTem[Solt];
+                    outPacket[index++] = (byte)ChargeData.Sys_RestTime[Solt];
+                    outPacket[index++] = (byte)(ChargeData.Sys_DC_Min[Solt] / 256);
+                    outPacket[index++] = (byte)(ChargeData.Sys_DC_Min[Solt] % 256);
                     break;
                 case CMD_LATEST_FIRMWARE:
                     if (Firmware_Info.newFirmware)
                     {
                         this.sysForm.button_Icon.Visible = false;
-                        outPacket[num++] = 1;
+                        outPacket[index++] = 1;
                         break;
                     }
                     this.sysForm.button_Icon.Visible = true;
-                    outPacket[num++] = 0;
+                    outPacket[index++] = 0;
                     break;
             }
-            int num2 = num;
-            byte b2 = 0;
-            for (int i = 3; i < num2; i++)
+            byte checksum = 0;
+            for (int i = 3; i < index; i++)
             {
-                b2 = (byte)(b2 + outPacket[i]);
+                checksum = (byte)(checksum + outPacket[i]);
             }
-            outPacket[2] = (byte)(num - 2);
-            outPacket[num++] = b2;
+            outPacket[2] = (byte)(index - 2);
+            outPacket[index++] = checksum;
             ChargeData.dataReceived = false;
 
             usb.SpecifiedDevice.SendData(outPacket);
@@ -891,7 +890,7 @@ namespace ChargeMaster3
             {
                 return;
             }
-            var flag = false;
+            var sent = false;
 
             if (ChargeData.sendCmdStatus == 0)
             {
@@ -939,7 +938,7 @@ namespace ChargeMaster3
                 if (ChargeData.WriteSetingValue)
                 {
                     this.bSetting_system_data = true;
-                    flag = this.Send_USB_CMD(ChargeData.soldId, CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE);
+                    sent = this.Send_USB_CMD(ChargeData.soldId, CMD_PHONE_TO_MCU_SYSTEM_SET_SAVE);
                     this.waitAck = true;
                     ChargeData.WriteSetingValue = false;
                 }
@@ -947,7 +946,7 @@ namespace ChargeMaster3
                 {
                     ChargeData.StartCharge = false;
                     this.waitAck = true;
-                    flag = this.Send_USB_CMD(ChargeData.soldId, CMD_PHONE_TO_MCU_START_CHARGER);
+                    sent = this.Send_USB_CMD(ChargeData.soldId, CMD_PHONE_TO_MCU_START_CHARGER);
                     this.disTime[ChargeData.soldId] = 0;
                     this.advTime[ChargeData.soldId] = 0;
                     this.lastTime[ChargeData.soldId] = 0;
@@ -963,7 +962,7 @@ namespace ChargeMaster3
                 {
                     this.waitAck = true;
                     ChargeData.StopCharge = false;
-                    flag = this.Send_USB_CMD(ChargeData.soldId, CMD_PHONE_TO_MCU_STOP_CHARGER);
+                    sent = this.Send_USB_CMD(ChargeData.soldId, CMD_PHONE_TO_MCU_STOP_CHARGER);
                     this.set_batt_info_label(ChargeData.soldId, 0);
                 }
                 else if (!ChargeData.bcharge[this.slot_id])
@@ -973,12 +972,12 @@ namespace ChargeMaster3
                     {
                         this.chgForm.set_button_start_enable();
                     }
-                    flag = this.Send_USB_CMD(this.slot_id, CMD_PHONE_TO_MCU_SYSTEM_FEED);
+                    sent = this.Send_USB_CMD(this.slot_id, CMD_PHONE_TO_MCU_SYSTEM_FEED);
                     this.waitAck = true;
                 }
                 else
                 {
-                    flag = this.Send_USB_CMD(this.slot_id, CMD_PHONE_TO_MCU_TAKE_DATA);
+                    sent = this.Send_USB_CMD(this.slot_id, CMD_PHONE_TO_MCU_TAKE_DATA);
                     this.waitAck = true;
                 }
                 this.slot_id++;
@@ -1078,39 +1077,39 @@ namespace ChargeMaster3
                             Firmware_Info.blockSent = true;
                         }
                     }
-                    int num = 0;
+                    int percent = 0;
                     if (DeviceDifferences.Double_Firmware)
                     {
-                        int num2 = 0;
+                        int secondLength = 0;
                         using (FileStream fileStream = new FileStream(ChargeData.hexPath2, FileMode.Open, FileAccess.Read))
                         {
                             using (BinaryReader binaryReader = new BinaryReader(fileStream))
                             {
-                                byte[] array = binaryReader.ReadBytes((int)fileStream.Length);
-                                num2 = Firmware_Info.BinBuffer.Length;
+                                binaryReader.ReadBytes((int)fileStream.Length);
+                                secondLength = Firmware_Info.BinBuffer.Length;
                             }
                         }
                         if (Firmware_Info.firmware_updata_status == 1)
                         {
-                            num = Firmware_Info.updata_index * 100 / (Firmware_Info.FW_length + num2);
+                            percent = Firmware_Info.updata_index * 100 / (Firmware_Info.FW_length + secondLength);
                         }
                         else if (Firmware_Info.firmware_updata_status == 2)
                         {
-                            num = 50 + Firmware_Info.updata_index * 100 / (Firmware_Info.FW_length + num2);
+                            percent = 50 + Firmware_Info.updata_index * 100 / (Firmware_Info.FW_length + secondLength);
                         }
                     }
                     else
                     {
-                        num = Firmware_Info.updata_index * 100 / Firmware_Info.FW_length;
+                        percent = Firmware_Info.updata_index * 100 / Firmware_Info.FW_length;
                     }
-                    if (num > 100)
+                    if (percent > 100)
                     {
-                        num = 100;
+                        percent = 100;
                     }
                     this.sysForm.proBarDownLoad.Minimum = 0;
                     this.sysForm.proBarDownLoad.Maximum = 100;
-                    this.sysForm.proBarDownLoad.Value = num;
-                    this.sysForm.label9.Text = num + "%";
+                    this.sysForm.proBarDownLoad.Value = percent;
+                    this.sysForm.label9.Text = percent + "%";
                     break;
                 case CMD_04:
                     this.outPacket[0] = 0;
@@ -1184,24 +1183,24 @@ namespace ChargeMaster3
                 }
 
 
-                int num = this.inPacket[3];
-                int num2 = this.inPacket[4];
-                int num3;
-                if (num2 == 0)
+                int cmd = this.inPacket[3];
+                int slotMask = this.inPacket[4];
+                int slot;
+                if (slotMask == 0)
                 {
-                    num3 = 1;
+                    slot = 1;
                 }
                 else
                 {
-                    num3 = 0;
-                    while (num3 < 4 && ((num2 & 1 << num3) <= 0))
+                    slot = 0;
+                    while (slot < 4 && ((slotMask & 1 << slot) <= 0))
                     {
-                        num3++;
+                        slot++;
                     }
                 }
-                if (num3 < 4)
+                if (slot < 4)
                 {
-                    if (num == CMD_PHONE_TO_MCU_MACHINE_ID)
+                    if (cmd == CMD_PHONE_TO_MCU_MACHINE_ID)
                     {
                         this.Get_Machine_ID();
                         DeviceDifferences.SetModles();
@@ -1234,15 +1233,15 @@ namespace ChargeMaster3
                         }
                         this.Send_USB_CMD(0, CMD_GETBOOT_VER);
                     }
-                    else if (num == CMD_PHONE_TO_MCU_STATUS_FEED)
+                    else if (cmd == CMD_PHONE_TO_MCU_STATUS_FEED)
                     {
                         if (Machine_info.core_type == null)
                         {
                             return;
                         }
-                        this.Get_Charge_Data(num3);
+                        this.Get_Charge_Data(slot);
                     }
-                    else if (num == CMD_PHONE_TO_MCU_SYSTEM_FEED)
+                    else if (cmd == CMD_PHONE_TO_MCU_SYSTEM_FEED)
                     {
                         if (Machine_info.core_type == null)
                         {
@@ -1250,21 +1249,21 @@ namespace ChargeMaster3
                         }
                         if (DeviceDifferences.controlModels.Keys.Contains(Machine_info.core_type))
                         {
-                            this.Get_System_Data(num3);
+                            this.Get_System_Data(slot);
                         }
                     }
-                    else if (num == CMD_PHONE_TO_MCU_TAKE_DATA)
+                    else if (cmd == CMD_PHONE_TO_MCU_TAKE_DATA)
                     {
                         if (this.ChargeMainChecked)
                         {
-                            this.Get_B6DUO_ChargeInfo(num3);
+                            this.Get_B6DUO_ChargeInfo(slot);
                         }
                         else if (this.BatteryAnalyzerChecked)
                         {
-                            this.Get_BattAnalyzer_Date(num3);
+                            this.Get_BattAnalyzer_Date(slot);
                         }
                     }
-                    else if (num == CMD_GETBOOT_VER)
+                    else if (cmd == CMD_GETBOOT_VER)
                     {
                         this.GetBootVer();
                     }
@@ -1283,41 +1282,41 @@ namespace ChargeMaster3
             WebClientPro webClientPro = new WebClientPro(10000);
             webClientPro.Timeout = 2000;
             Uri uri = new Uri("http://upgrade.maker.example/?SN=" + Machine_info.machine_id + test);
-            string text = "";
+            string answer = "";
             try
             {
                 webClientPro.Encoding = System.Text.Encoding.UTF8;
-                text = webClientPro.DownloadString(uri);
+                answer = webClientPro.DownloadString(uri);
             }
             catch (Exception)
             {
                 Firmware_Info.newFirmware = false;
             }
-            if (text != "[]" && text != "")
+            if (answer != "[]" && answer != "")
             {
-                FirmwareRoot[] array = null;
+                FirmwareRoot[] firmwares = null;
                 try
                 {
-                    array = (JsonConvert.DeserializeObject(text, typeof(FirmwareRoot[])) as FirmwareRoot[]);
+                    firmwares = (JsonConvert.DeserializeObject(answer, typeof(FirmwareRoot[])) as FirmwareRoot[]);
                 }
                 catch (Exception)
                 {
                     Firmware_Info.newFirmware = false;
                 }
-                if (array == null)
+                if (firmwares == null)
                 {
                     Firmware_Info.newFirmware = false;
                     return;
                 }
-                float num = float.Parse("0");
-                for (int i = 0; i < array.Length; i++)
+                float newestVersion = float.Parse("0");
+                for (int i = 0; i < firmwares.Length; i++)
                 {
-                    if (Convert.ToDouble(array[i].version) > (double)num)
+                    if (Convert.ToDouble(firmwares[i].version) > newestVersion)
                     {
-                        num = (float)Convert.ToDouble(array[i].version);
+                        newestVersion = (float)Convert.ToDouble(firmwares[i].version);
                     }
                 }
-                if (num > Machine_info.software_version)
+                if (newestVersion > Machine_info.software_version)
                 {
                     Firmware_Info.newFirmware = true;
                     return;
@@ -1358,25 +1357,25 @@ namespace ChargeMaster3
 
         private void Get_BattAnalyzer_Date(int id)
         {
-            int num = this.inPacket[5];
-            ChargeData.bWork[id] = num;
-            int num2 = 0;
-            if (num == 4)
+            int state = this.inPacket[5];
+            ChargeData.bWork[id] = state;
+            int errorCode = 0;
+            if (state == 4)
             {
                 if (this.inPacket[6] > 0)
                 {
-                    num2 = this.inPacket[6];
+                    errorCode = this.inPacket[6];
                 }
                 else
                 {
-                    num2 = this.inPacket[7];
+                    errorCode = this.inPacket[7];
                 }
             }
             else
             {
                 this.Caps[id] = this.inPacket[6] * 256 + this.inPacket[7];
             }
-            if (num == 1)
+            if (state == 1)
             {
                 this.work_time[id] = this.inPacket[8] * 256 + this.inPacket[9];
             }
@@ -1399,15 +1398,15 @@ namespace ChargeMaster3
                 ChargeData.last_time[id] = this.disTime[id];
             }
 
-            if (num2 > 0)
+            if (errorCode > 0)
             {
                 this.battForm.textBox_statusStr.ForeColor = Color.Red;
-                this.battForm.textBox_statusStr.Text = Language_String.error_str[num2 - 1];
+                this.battForm.textBox_statusStr.Text = Language_String.error_str[errorCode - 1];
                 return;
             }
             else
             {
-                if (num == 1)
+                if (state == 1)
                 {
                     if (ChargeData.Type[id] < 4)
                     {
@@ -1423,13 +1422,13 @@ namespace ChargeMaster3
                         this.battForm.textBox_statusStr.ForeColor = Color.Black;
                     }
                 }
-                else if (num == 3)
+                else if (state == 3)
                 {
                     this.battForm.textBox_statusStr.ForeColor = Color.Green;
                     this.battForm.textBox_statusStr.Text = Language_String.batt_statusStr[2];
                     this.battForm.pictureBox_start_Click(null, null);
                 }
-                if (num > 0)
+                if (state > 0)
                 {
                     this.yPoint[0] = this.Current[id] * 1.0 / 1000.0;
                     this.yPoint[1] = this.Voltage[id] * 1.0 / 1000.0;
@@ -1445,39 +1444,39 @@ namespace ChargeMaster3
                     this.battForm.textBox_A.Text = (this.Current[id] * 1.0 / 1000.0).ToString("0.00");
                     this.battForm.textBox_W.Text = (this.Voltage[id] * 1.0 / 1000.0 * (this.Current[id] * 1.0 / 1000.0)).ToString("0.00");
                     this.battForm.textBox_sec.Text = TimeSpan.FromSeconds(this.work_time[id]).ToString();
-                    double[] array = new double[6];
+                    double[] cellVolts = new double[6];
                     if (ChargeData.Type[id] < 4)
                     {
-                        TextBox[] array2 = new TextBox[6];
-                        array2[0] = this.battForm.textBox_C1;
-                        array2[1] = this.battForm.textBox_C2;
-                        array2[2] = this.battForm.textBox_C3;
-                        array2[3] = this.battForm.textBox_C4;
-                        array2[4] = this.battForm.textBox_C5;
-                        array2[5] = this.battForm.textBox_C6;
-                        Label[] array3 = new Label[6];
-                        array3[0] = this.battForm.label_C1;
-                        array3[1] = this.battForm.label_C2;
-                        array3[2] = this.battForm.label_C3;
-                        array3[3] = this.battForm.label_C4;
-                        array3[4] = this.battForm.label_C5;
-                        array3[5] = this.battForm.label_C6;
+                        TextBox[] cellBoxes = new TextBox[6];
+                        cellBoxes[0] = this.battForm.textBox_C1;
+                        cellBoxes[1] = this.battForm.textBox_C2;
+                        cellBoxes[2] = this.battForm.textBox_C3;
+                        cellBoxes[3] = this.battForm.textBox_C4;
+                        cellBoxes[4] = this.battForm.textBox_C5;
+                        cellBoxes[5] = this.battForm.textBox_C6;
+                        Label[] cellLabels = new Label[6];
+                        cellLabels[0] = this.battForm.label_C1;
+                        cellLabels[1] = this.battForm.label_C2;
+                        cellLabels[2] = this.battForm.label_C3;
+                        cellLabels[3] = this.battForm.label_C4;
+                        cellLabels[4] = this.battForm.label_C5;
+                        cellLabels[5] = this.battForm.label_C6;
                         for (int i = 0; i < 6; i++)
                         {
                             ChargeData.vCell[id, i] = this.inPacket[i * 2 + 18] * 256 + this.inPacket[i * 2 + 19];
                             if (ChargeData.vCell[id, i] < 2500)
                             {
                                 ChargeData.vCell[id, i] = 0;
-                                array2[i].Visible = false;
-                                array3[i].Visible = false;
+                                cellBoxes[i].Visible = false;
+                                cellLabels[i].Visible = false;
                             }
                             else
                             {
-                                array2[i].Visible = true;
-                                array3[i].Visible = true;
-                                array2[i].Text = (ChargeData.vCell[id, i] / 10 / 100.0).ToString("F2");
+                                cellBoxes[i].Visible = true;
+                                cellLabels[i].Visible = true;
+                                cellBoxes[i].Text = (ChargeData.vCell[id, i] / 10 / 100.0).ToString("F2");
                             }
-                            array[i] = ChargeData.vCell[id, i] / 10 / 100.0;
+                            cellVolts[i] = ChargeData.vCell[id, i] / 10 / 100.0;
                         }
                     }
                     else
@@ -1487,9 +1486,9 @@ namespace ChargeMaster3
                             ChargeData.vCell[id, j] = 0;
                         }
                     }
-                    if (num == 1 && this.disTime[id] > 0)
+                    if (state == 1 && this.disTime[id] > 0)
                     {
-                        this.battForm.SetPointList(id, this.disTime[id], this.yPoint[1], this.yPoint[0], this.yPoint[3], BatteryAnalyzer.work_chart, array);
+                        this.battForm.SetPointList(id, this.disTime[id], this.yPoint[1], this.yPoint[0], this.yPoint[3], BatteryAnalyzer.work_chart, cellVolts);
                     }
                 }
                 else
@@ -1966,27 +1965,26 @@ namespace ChargeMaster3
 
         private void Get_Machine_ID()
         {
-            byte b = 0;
-            string text = "";
-            float num = 1f;
+            byte sum = 0;
+            string sn = "";
             Machine_info.core_type = Encoding.ASCII.GetString(inPacket, 6, 6);
             Machine_info.upgrade_type = inPacket[12];
             Machine_info.is_encrypt = (inPacket[13] == 1);
             Machine_info.customer_id = inPacket[14] * 256 + inPacket[15];
             Machine_info.language_id = inPacket[16];
-            Machine_info.software_version = inPacket[17] * num + inPacket[18] * num / 100f;
+            Machine_info.software_version = inPacket[17] + inPacket[18] / 100f;
             Machine_info.hardware_version = inPacket[19];
             Machine_info.reserved = inPacket[20];
             Machine_info.checksum = inPacket[21];
             for (int i = 6; i < 21; i++)
             {
-                text += inPacket[i].ToString("x2");
-                b = (byte)(b + inPacket[i]);
+                sn += inPacket[i].ToString("x2");
+                sum = (byte)(sum + inPacket[i]);
             }
-            b = (byte)(~b);
-            b = (byte)(b + 1);
-            text += b.ToString("x2");
-            Machine_info.machine_id = text;
+            sum = (byte)(~sum);
+            sum = (byte)(sum + 1);
+            sn += sum.ToString("x2");
+            Machine_info.machine_id = sn;
             conn_flag = 0;
             timer3.Stop();
         }
@@ -2452,18 +2450,18 @@ namespace ChargeMaster3
         private void Get_B6DUO_ChargeInfo(int id)
         {
             bool flag = false;
-            int num = this.inPacket[5];
-            ChargeData.bWork[id] = num;
-            int num2 = 0;
-            if (num == 4)
+            int state = this.inPacket[5];
+            ChargeData.bWork[id] = state;
+            int errorCode = 0;
+            if (state == 4)
             {
-                num2 = (this.inPacket[6] > 0) ? (this.inPacket[6]) : (this.inPacket[7]);
+                errorCode = (this.inPacket[6] > 0) ? (this.inPacket[6]) : (this.inPacket[7]);
             }
             else
             {
                 this.Caps[id] = this.inPacket[6] * 256 + this.inPacket[7];
             }
-            if (num == 1)
+            if (state == 1)
             {
                 this.work_time[id] = this.inPacket[8] * 256 + this.inPacket[9];
             }
@@ -2472,17 +2470,17 @@ namespace ChargeMaster3
             this.Batt_Tem[id] = this.inPacket[14];
             this.Sys_Tem[id] = this.inPacket[15];
 
-            if (num2 > 0)
+            if (errorCode > 0)
             {
                 this.label_status[id].ForeColor = Color.Red;
-                this.label_status[id].Text = Language_String.error_str[num2 - 1];
+                this.label_status[id].Text = Language_String.error_str[errorCode - 1];
                 flag = true;
                 return;
             }
             else
             {
 
-                if (num == 1)
+                if (state == 1)
                 {
                     flag = false;
                     if (ChargeData.Type[id] < 4)
@@ -2499,13 +2497,13 @@ namespace ChargeMaster3
                     }
                     this.label_status[id].ForeColor = Color.Black;
                 }
-                else if (num == 3)
+                else if (state == 3)
                 {
                     this.label_status[id].ForeColor = Color.Green;
                     this.label_status[id].Text = Language_String.batt_statusStr[2];
                     flag = true;
                 }
-                if (num > 0 && num != 2)
+                if (state > 0 && state != 2)
                 {
                     this.yPoint[0] = this.Current[id] * 1.0 / 1000.0;
                     this.yPoint[1] = this.Voltage[id] * 1.0 / 1000.0;
@@ -2515,7 +2513,7 @@ namespace ChargeMaster3
                     {
                         this.advTime[id] += this.lastTime[id];
                     }
-                    if (num == 1 && this.disTime[id] > 0)
+                    if (state == 1 && this.disTime[id] > 0)
                     {
                         this.chgForm.SetPointList(id, this.disTime[id], this.yPoint);
                     }
@@ -3049,35 +3047,35 @@ namespace ChargeMaster3
             WebClientPro webClientPro = new WebClientPro(10000);
             webClientPro.Timeout = 3000;
             Uri uri = new Uri("http://upgrade.maker.example/?SN=" + Machine_info.machine_id + "&test=" + Settings.Default.UpdateTest);
-            string text;
+            string answer;
             try
             {
                 webClientPro.Encoding = System.Text.Encoding.UTF8;
-                text = webClientPro.DownloadString(uri);
+                answer = webClientPro.DownloadString(uri);
             }
             catch (Exception)
             {
                 return;
             }
-            if (text != "[]")
+            if (answer != "[]")
             {
-                FirmwareRoot[] array;
+                FirmwareRoot[] firmwares;
                 try
                 {
-                    array = JsonConvert.DeserializeObject<FirmwareRoot[]>(text);
+                    firmwares = JsonConvert.DeserializeObject<FirmwareRoot[]>(answer);
                 }
                 catch (JsonException)
                 {
                     return;
                 }
-                FirmwareRoot[] array2 = array ?? new FirmwareRoot[0];
-                for (int i = 0; i < array2.Length; i++)
+                FirmwareRoot[] entries = firmwares ?? new FirmwareRoot[0];
+                for (int i = 0; i < entries.Length; i++)
                 {
-                    FirmwareRoot firmwareRoot = array2[i];
+                    FirmwareRoot firmwareRoot = entries[i];
                     if (firmwareRoot.force == "1")
                     {
-                        float num = (float)Convert.ToDouble(firmwareRoot.version);
-                        if (num <= Machine_info.software_version)
+                        float forcedVersion = (float)Convert.ToDouble(firmwareRoot.version);
+                        if (forcedVersion <= Machine_info.software_version)
                         {
                             this.sysForm.label_update_info_2.Text = Language_String.cur_ver_updated;
                             this.sysForm.button_updateInfo.Visible = false;
@@ -3087,7 +3085,7 @@ namespace ChargeMaster3
                             try
                             {
                                 this.label_SystemMain_MouseDown(null, null);
-                                MessageBox.Show(Language_String.new_fir_available + num, "Message");
+                                MessageBox.Show(Language_String.new_fir_available + forcedVersion, "Message");
                                 this.sysForm.label_update_info_2.Text = Language_String.down_firmware;
                                 ChargeData.isForceUpdate = true;
                                 this.sysForm.button_CheckVersion.Enabled = false;
