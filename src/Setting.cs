@@ -542,18 +542,18 @@ namespace ChargeMaster3
 		{
 			// cur is not re-rounded here. The Value write below raises trackBar1_ValueChanged,
 			// which rounds it: 150 + 100 = 250 ends as 200.
-			int num = DeviceDifferences.charge_current_max;
+			int maximum = DeviceDifferences.charge_current_max;
 			if (this.type <= 4 && this.mode == 4)
 			{
-				num = DeviceDifferences.Lixx_paraller_current_max;
+				maximum = DeviceDifferences.Lixx_paraller_current_max;
 			}
-			if (this.cur < num)
+			if (this.cur < maximum)
 			{
 				this.cur += this.charge_current_step_count;
 			}
-			if (this.cur > num)
+			if (this.cur > maximum)
 			{
-				this.cur = num;
+				this.cur = maximum;
 			}
 			this.trackBar_ChargeCurrent.Value = this.cur;
 			this.update_label_current();
@@ -561,18 +561,18 @@ namespace ChargeMaster3
 
 		private void button10_Click(object sender, EventArgs e)
 		{
-			int num = this.trackBar_ChargeCurrent.Minimum;
+			int minimum = this.trackBar_ChargeCurrent.Minimum;
 			if (this.type < 4 && this.mode == 4)
 			{
-				num = DeviceDifferences.Lixx_paraller_current_mini;
+				minimum = DeviceDifferences.Lixx_paraller_current_mini;
 			}
-			if (this.cur > num)
+			if (this.cur > minimum)
 			{
 				this.cur -= this.charge_current_step_count;
 			}
-			if (this.cur < num)
+			if (this.cur < minimum)
 			{
-				this.cur = num;
+				this.cur = minimum;
 			}
 			this.trackBar_ChargeCurrent.Value = this.cur;
 			this.update_label_current();
@@ -580,19 +580,19 @@ namespace ChargeMaster3
 
 		private void button13_Click(object sender, EventArgs e)
 		{
-			int num = this.trackBar_DischargeCurrent.Maximum;
-			if (this.dcur < num)
+			int maximum = this.trackBar_DischargeCurrent.Maximum;
+			if (this.dcur < maximum)
 			{
 				this.dcur += 100;
 			}
-			if (this.dcur > num)
+			if (this.dcur > maximum)
 			{
-				this.dcur = num;
+				this.dcur = maximum;
 			}
 			// Rounds down to 100 mA after the clamp. For example, with Maximum 1950, 1900 + 100
 			// clamps to 1950 and then becomes 1900.
-			int num2 = this.dcur % 100;
-			this.dcur -= num2;
+			int remainder = this.dcur % 100;
+			this.dcur -= remainder;
 			if (this.dcur > this.trackBar_DischargeCurrent.Value)
 			{
 				this.trackBar_DischargeCurrent.Value = this.dcur;
@@ -603,14 +603,14 @@ namespace ChargeMaster3
 
 		private void button12_Click(object sender, EventArgs e)
 		{
-			int num = this.trackBar_DischargeCurrent.Minimum;
-			if (this.dcur > num)
+			int minimum = this.trackBar_DischargeCurrent.Minimum;
+			if (this.dcur > minimum)
 			{
 				this.dcur -= 100;
 			}
-			if (this.dcur < num)
+			if (this.dcur < minimum)
 			{
-				this.dcur = num;
+				this.dcur = minimum;
 			}
 			this.trackBar_DischargeCurrent.Value = this.dcur;
 			this.update_label_current();
@@ -623,16 +623,16 @@ namespace ChargeMaster3
 		private void trackBar1_ValueChanged(object sender, EventArgs e)
 		{
 			this.cur = this.trackBar_ChargeCurrent.Value;
-			int num = this.cur % this.charge_current_step_count;
-			this.cur -= num;
+			int remainder = this.cur % this.charge_current_step_count;
+			this.cur -= remainder;
 			this.update_label_current();
 		}
 
 		private void trackBar2_ValueChanged(object sender, EventArgs e)
 		{
 			this.dcur = this.trackBar_DischargeCurrent.Value;
-			int num = this.dcur % 100;
-			this.dcur -= num;
+			int remainder = this.dcur % 100;
+			this.dcur -= remainder;
 			this.update_label_current();
 		}
 
@@ -1118,26 +1118,26 @@ namespace ChargeMaster3
 		/// </summary>
 		private void button9_Click(object sender, EventArgs e)
 		{
-			int num = this.trackBar_Trickle.Maximum;
-			int num2 = this.trackBar_Trickle.Value + DeviceDifferences.trickle_step;
-			if (num2 > num)
+			int maximum = this.trackBar_Trickle.Maximum;
+			int trickle = this.trackBar_Trickle.Value + DeviceDifferences.trickle_step;
+			if (trickle > maximum)
 			{
-				num2 = num;
+				trickle = maximum;
 			}
-			this.trackBar_Trickle.Value = num2;
+			this.trackBar_Trickle.Value = trickle;
 			DeviceDifferences.trickle_value = this.trackBar_Trickle.Value;
 			this.update_label_current();
 		}
 
 		private void button8_Click(object sender, EventArgs e)
 		{
-			int num = this.trackBar_Trickle.Minimum;
-			int num2 = this.trackBar_Trickle.Value - DeviceDifferences.trickle_step;
-			if (num2 < num)
+			int minimum = this.trackBar_Trickle.Minimum;
+			int trickle = this.trackBar_Trickle.Value - DeviceDifferences.trickle_step;
+			if (trickle < minimum)
 			{
-				num2 = num;
+				trickle = minimum;
 			}
-			this.trackBar_Trickle.Value = num2;
+			this.trackBar_Trickle.Value = trickle;
 			DeviceDifferences.trickle_value = this.trackBar_Trickle.Value;
 			this.update_label_current();
 		}
@@ -1300,19 +1300,19 @@ namespace ChargeMaster3
 			{
 				if (!Setting.warning_flag)
 				{
-					string text = "";
+					string unit = "";
 					if (this.type == 4 || this.type == 5)
 					{
-						text = "△mV";
+						unit = "△mV";
 					}
 					else
 					{
-						text = "V";
+						unit = "V";
 					}
 					// Fills the "%sV" placeholder with the threshold to two decimals plus the
 					// unit. For example, a threshold of 4.3 for a volt type gives "4.30V".
-					string text2 = Language_str.Language_String.lipo_above_42_tip.Replace("%sV", ((float)DeviceDifferences.warning_voltage[this.type]).ToString("0.00") + text);
-					VoltageWarning voltageWarning = new VoltageWarning(text2);
+					string message = Language_str.Language_String.lipo_above_42_tip.Replace("%sV", ((float)DeviceDifferences.warning_voltage[this.type]).ToString("0.00") + unit);
+					VoltageWarning voltageWarning = new VoltageWarning(message);
 					voltageWarning.StartPosition = FormStartPosition.CenterScreen;
 					voltageWarning.ShowDialog();
 					Setting.warning_flag = voltageWarning.isok;
