@@ -113,7 +113,7 @@ namespace ChargeMaster3
         private Label[] label_slot2_cells = new Label[6];
         private Label[] label_slot3_cells = new Label[6];
         private Label[] label_slot4_cells = new Label[6];
-        private bool[] bfisrt_packet = new bool[4];
+        private bool[] bfirst_packet = new bool[4];
         private Size manForm_size = new Size(1190, 732);
         private Size mini_manForm_size = new Size(800, 450);
 
@@ -954,7 +954,7 @@ namespace ChargeMaster3
                     this.chgForm.ClearList(ChargeData.soldId);
                     this.set_batt_info_label(
                             ChargeData.soldId, 1);
-                    this.bfisrt_packet[ChargeData.soldId] = true;
+                    this.bfirst_packet[ChargeData.soldId] = true;
                     this.yPoint[0] = 0.0;
                     this.yPoint[1] = this.Voltage[ChargeData.soldId] * 1.0 / 1000.0;
                 }
@@ -1260,7 +1260,7 @@ namespace ChargeMaster3
                         }
                         else if (this.BatteryAnalyzerChecked)
                         {
-                            this.Get_BattAnalyzer_Date(slot);
+                            this.Get_BattAnalyzer_Data(slot);
                         }
                     }
                     else if (cmd == CMD_GETBOOT_VER)
@@ -1355,7 +1355,7 @@ namespace ChargeMaster3
             this.sysForm.radioButton_key_High.Visible = false;
         }
 
-        private void Get_BattAnalyzer_Date(int id)
+        private void Get_BattAnalyzer_Data(int id)
         {
             int state = this.inPacket[5];
             ChargeData.bWork[id] = state;
@@ -2957,13 +2957,7 @@ namespace ChargeMaster3
         {
             WebClientPro webClientPro = new WebClientPro(10000);
             webClientPro.Timeout = 3000;
-            Uri uri = new Uri(string.Concat(new string[]
-			{
-				"https://appupdate.example/api/upgrade?&app_id=",
-				appid.ToString(),
-				"&debug=1&language=en&system=Android&ver=",
-				ver
-			}));
+            Uri uri = new Uri("https://appupdate.example/api/upgrade?&app_id=" + appid + "&debug=1&language=en&system=Android&ver=" + ver);
             string value;
             try
             {
