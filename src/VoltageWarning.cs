@@ -67,7 +67,7 @@ namespace ChargeMaster3
             base.Close();
         }
 
-        private void StartForm_Load(object sender, EventArgs e)
+        private void VoltageWarning_Load(object sender, EventArgs e)
         {
             // There is no default case, so an OEM not listed here keeps the icon loaded from the
             // form's resources.
@@ -262,7 +262,7 @@ namespace ChargeMaster3
             base.Icon = (Icon)resources.GetObject("$this.Icon");
             base.Name = "VoltageWarning";
             this.Text = "StartForm";
-            base.Load += new EventHandler(this.StartForm_Load);
+            base.Load += new EventHandler(this.VoltageWarning_Load);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();
             this.tableLayoutPanel2.ResumeLayout(false);
