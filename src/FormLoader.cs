@@ -143,7 +143,7 @@ namespace ChargeMaster3
             }
             switch (cmd)
             {
-                case 0x01:
+                case CMD_01:
                     if (!headerAccepted)
                     {
                         int i = 0;
@@ -160,7 +160,7 @@ namespace ChargeMaster3
                         {
                             result_01 = true;
                             headerAccepted = true;
-                            Send_USB_CMD(0x02);
+                            Send_USB_CMD(CMD_02);
                             break;
                         }
 
@@ -174,7 +174,7 @@ namespace ChargeMaster3
                         }
                     }
                     break;
-                case 0x02:
+                case CMD_02:
                     // Byte 8 equal to 0x01 means the device accepted the block header. Any other
                     // value aborts the update.
                     if (inPacket[8] == 0x01)
@@ -190,11 +190,11 @@ namespace ChargeMaster3
                         {
                             for (int i = 0; i < 34; i++)
                             {
-                                Send_USB_CMD(0x03);
+                                Send_USB_CMD(CMD_03);
                             }
                             if (blockSent)
                             {
-                                Send_USB_CMD(0x02);
+                                Send_USB_CMD(CMD_02);
                                 break;
                             }
                             break;
@@ -203,7 +203,7 @@ namespace ChargeMaster3
 
                         else
                         {
-                            Send_USB_CMD(0x04);
+                            Send_USB_CMD(CMD_04);
                             break;
                         }
                     }
@@ -215,7 +215,7 @@ namespace ChargeMaster3
                         MessageBox.Show("Error" + cmd, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     }
-                case 0x04:
+                case CMD_04:
                     // Byte 2 equal to 0x01 reports a successful finish; CMD_05 is sent before the
                     // form closes.
                     if (inPacket[2] == 0x01)
@@ -223,7 +223,7 @@ namespace ChargeMaster3
                         result_04 = true;
                         Firmware_Info.updataFlag = false;
                         timer2.Enabled = false;
-                        Send_USB_CMD(0x05);
+                        Send_USB_CMD(CMD_05);
                         MessageBox.Show(Language_String.updata_successed_str);
                         this.Close();
                         break;
@@ -320,7 +320,7 @@ namespace ChargeMaster3
             {
                 // The boot command is sent first. timer1 (4000 ms) then waits before Updata starts
                 // the transfer with CMD_01.
-                Send_USB_CMD(0x60);
+                Send_USB_CMD(CMD_60);
                 timer1.Enabled = true;
             }
         }
@@ -376,7 +376,7 @@ namespace ChargeMaster3
         void Updata()
         {
             Firmware_Info.updataFlag = true;
-            Send_USB_CMD(0x01);
+            Send_USB_CMD(CMD_01);
             timer2.Enabled = true;
         }
 
@@ -417,7 +417,7 @@ namespace ChargeMaster3
                 case CMD_02:
                     if (updata_index >= FW_length)
                     {
-                        Send_USB_CMD(0x04);
+                        Send_USB_CMD(CMD_04);
                         return;
                     }
                     else
@@ -496,7 +496,7 @@ namespace ChargeMaster3
                     outPacket[0] = 0x00;
                     outPacket[1] = 0x0f;
                     outPacket[2] = 0x03;
-                    outPacket[3] = 0x57;
+                    outPacket[3] = CMD_57;
                     outPacket[4] = 0x01;
                     outPacket[5] = 0x58;
                     break;
