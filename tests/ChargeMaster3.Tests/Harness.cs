@@ -71,7 +71,11 @@ namespace ChargeMaster3.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            ready.WaitOne();
+            if (!ready.WaitOne(30000))
+            {
+                marshal = null; // the next test starts another
+                throw new TimeoutException("the window's thread did not start");
+            }
         }
 
         /// <summary>Runs an action on the windows' thread, as a user's click would (awaits come back there).</summary>
@@ -156,6 +160,11 @@ namespace ChargeMaster3.Tests
 
         public static void Close(MainWindow main)
         {
+            // a message box runs a loop of its own inside the handler that showed it; the handler ends
+            // only after the box has gone, and the state reset below must not reach it half way
+            Pump(() => !Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm"));
+            On(null, () => { });
+            On(null, () => { });
             if (!main.IsDisposed)
             {
                 main.BeginInvoke(new Action(main.Close)).AsyncWaitHandle.WaitOne(5000);
